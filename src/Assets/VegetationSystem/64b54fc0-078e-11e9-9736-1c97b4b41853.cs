@@ -1,0 +1,8 @@
+using System;
+
+namespace TeldaTra
+{
+    public sealed partial class CullingSystem : IDisposable
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace TeldaTra
+{
+    public struct FloraInstanceName
+    {
+        public int Index;
+    }
+}

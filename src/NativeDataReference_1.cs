@@ -1,0 +1,121 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+
+namespace TeldaTra;
+
+public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : new()
+{
+	private static readonly nint NativeFieldInfoPtr_m_Data;
+
+	private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_NativeData_1_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ValueRO_Public_get_byref_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_get_ValueRW_Public_get_byref_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_op_Implicit_Public_Static_NativeDataReference_1_T_NativeData_1_T_0;
+
+	static NativeDataReference()
+	{
+		Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("TeldaTra.dll", "TeldaTra", "NativeDataReference`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[1] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+		IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr);
+		NativeFieldInfoPtr_m_Data = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr, "m_Data");
+		NativeMethodInfoPtr__ctor_Public_Void_NativeData_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr, 100663534);
+		NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr, 100663535);
+		NativeMethodInfoPtr_get_ValueRO_Public_get_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr, 100663536);
+		NativeMethodInfoPtr_get_ValueRW_Public_get_byref_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr, 100663537);
+		NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr, 100663538);
+		NativeMethodInfoPtr_op_Implicit_Public_Static_NativeDataReference_1_T_NativeData_1_T_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr, 100663539);
+	}
+
+	[CallerCount(0)]
+	public unsafe NativeDataReference(NativeData<T> data)
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr))
+	{
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
+		ptr = IL2CPP.il2cpp_object_unbox(ptr);
+		IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		ptr2 = IL2CPP.il2cpp_object_unbox(ptr2);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = ptr;
+		IntPtr exception = default(IntPtr);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeData_1_T_0, ptr2, (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+	}
+
+	public unsafe bool IsCreated
+	{
+		[CallerCount(0)]
+		get
+		{
+			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, ptr, null, ref exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
+			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
+		}
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 785, RefRangeEnd = 786, XrefRangeStart = 785, XrefRangeEnd = 786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe T* GetUnsafePtr()
+	{
+		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0, intPtr, null, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return (T*)(void*)intPtr2;
+	}
+
+	[CallerCount(1)]
+	[CachedScanResults(RefRangeStart = 785, RefRangeEnd = 786, XrefRangeStart = 785, XrefRangeEnd = 786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static implicit operator NativeDataReference<T>(NativeData<T> data)
+	{
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
+		intPtr = IL2CPP.il2cpp_object_unbox(intPtr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = intPtr;
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_NativeDataReference_1_T_NativeData_1_T_0, IntPtr.Zero, (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return new NativeDataReference<T>(intPtr2);
+	}
+
+	public NativeDataReference(IntPtr pointer)
+		: base(pointer)
+	{
+	}
+
+	public NativeDataReference()
+		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr))
+	{
+	}
+
+	public unsafe T* m_Data
+	{
+		get
+		{
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = (IntPtr)((byte*)(void*)intPtr2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
+			return (T*)(void*)(*(IntPtr*)(void*)intPtr);
+		}
+		set
+		{
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = (IntPtr)((byte*)(void*)intPtr2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
+			*(IntPtr*)(void*)intPtr = (IntPtr)(void*)value;
+		}
+	}
+}

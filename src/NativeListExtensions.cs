@@ -1,0 +1,90 @@
+using System;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Common;
+using Il2CppInterop.Common.Attributes;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+using Il2CppInterop.Runtime.Runtime;
+using Unity.Collections;
+using Unity.Mathematics;
+
+namespace TeldaTra;
+
+public static class NativeListExtensions
+{
+	private sealed class MethodInfoStoreGeneric_IsValidIndex_Public_Static_Boolean_byref_NativeList_1_T_Int32_0<T> where T : new()
+	{
+		internal static IntPtr Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_SetOrAdd_Public_Static_Void_NativeList_1_T_Int32_T_0<T> where T : new()
+	{
+		internal static IntPtr Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Pop_Public_Static_T_NativeList_1_T_0<T> where T : new()
+	{
+		internal static IntPtr Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Fill_Public_Static_Void_NativeList_1_T_T_Int32_Int32_0<T> where T : new()
+	{
+		internal static IntPtr Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Initialize_Public_Static_Void_NativeList_1_T_byref_T_Int32_0<T> where T : new()
+	{
+		internal static IntPtr Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_Reserve_Public_Static_Void_NativeList_1_T_Int32_0<T> where T : new()
+	{
+		internal static IntPtr Pointer;
+	}
+
+	private sealed class MethodInfoStoreGeneric_TransferOwnershipToNativeArray_Public_Static_NativeArray_1_T_byref_NativeList_1_T_0<T> where T : new()
+	{
+		internal static IntPtr Pointer;
+	}
+
+	private static readonly nint NativeMethodInfoPtr_IsValidIndex_Public_Static_Boolean_byref_NativeList_1_T_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_SetOrAdd_Public_Static_Void_NativeList_1_T_Int32_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_Pop_Public_Static_T_NativeList_1_T_0;
+
+	private static readonly nint NativeMethodInfoPtr_Fill_Public_Static_Void_NativeList_1_T_T_Int32_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_Initialize_Public_Static_Void_NativeList_1_T_byref_T_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_Reserve_Public_Static_Void_NativeList_1_T_Int32_0;
+
+	private static readonly nint NativeMethodInfoPtr_TransferOwnershipToNativeArray_Public_Static_NativeArray_1_T_byref_NativeList_1_T_0;
+
+	[CallerCount(0)]
+	public static unsafe T Pop<T>(this NativeList<T> list) where T : new()
+	{
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)list);
+		ptr = IL2CPP.il2cpp_object_unbox(ptr);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = ptr;
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Pop_Public_Static_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
+	}
+
+	[CallerCount(0)]
+	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406472, XrefRangeEnd = 406475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
+	public unsafe static NativeArray<T> TransferOwnershipToNativeArray<T>(ref this NativeList<T> list) where T : new()
+	{
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)list);
+		IntPtr* args = stackalloc IntPtr[1];
+		*args = intPtr;
+		IntPtr exception = default(IntPtr);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TransferOwnershipToNativeArray_Public_Static_NativeArray_1_T_byref_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
+		return new NativeArray<T>(intPtr3);
+	}
+}

@@ -1,0 +1,13 @@
+namespace TeldaTra;
+
+public static class BoundsUtility
+{
+    private static readonly nint NativeMethodInfoPtr_IsEmpty_Public_Static_Boolean_Bounds_0;
+    private static readonly nint NativeMethodInfoPtr_GetBoundingRadius_Public_Static_Single_Bounds_0;
+    private static readonly nint NativeMethodInfoPtr_TransformBy_Public_Static_Bounds_Bounds_float4x4_0;
+    private static readonly nint NativeMethodInfoPtr_GetClosestPointTo_Public_Static_float3_Bounds_float3_0;
+    private static readonly nint NativeMethodInfoPtr_IntersectsSphereSq_Public_Static_Boolean_Bounds_float3_Single_0;
+    private static readonly nint NativeMethodInfoPtr_IntersectsSphereSq2D_Public_Static_Boolean_Bounds_float3_Single_0;
+    private static readonly nint NativeMethodInfoPtr_IntersectsSphere_Public_Static_Boolean_Bounds_float3_Single_0;
+    private static readonly nint NativeMethodInfoPtr_IntersectsSphere_Public_Static_Boolean_Bounds_BoundingSphere_0;
+}

@@ -1,0 +1,27 @@
+using System;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
+
+namespace TeldaTra;
+
+public static class UnsafeBitArrayExtensions
+{
+	private static readonly IntPtr NativeMethodInfoPtr_FindFirst_Public_Static_Int32_UnsafeBitArray_Boolean_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FindLast_Public_Static_Int32_UnsafeBitArray_Boolean_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FindFirstSetBit_Public_Static_Int32_UnsafeBitArray_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FindLastSetBit_Public_Static_Int32_UnsafeBitArray_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FindFirstZeroBit_Public_Static_Int32_UnsafeBitArray_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_FindLastZeroBit_Public_Static_Int32_UnsafeBitArray_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetBitEnumerator_Public_Static_SetBitEnumerator_1_Int32_UnsafeBitArray_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_SetBitEnumerator_Public_Static_SetBitEnumerator_1_Int32_UnsafeBitArray_Int32_Int32_0;
+
+	private static readonly IntPtr NativeMethodInfoPtr_CheckArgs_Private_Static_Void_UnsafeBitArray_Int32_Int32_0;
+}
