@@ -49,7 +49,7 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = ptr;
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeData_1_T_0, ptr2, (void**)args, ref exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeData_1_T_0, ptr2, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -61,7 +61,7 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 			IntPtr ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
 			IntPtr exception = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, ptr, null, ref exception);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, ptr, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(bool*)(void*)IL2CPP.il2cpp_object_unbox(intPtr);
 		}
@@ -74,7 +74,7 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
 		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0, intPtr, null, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0, intPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (T*)(void*)intPtr2;
 	}
@@ -88,7 +88,7 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = intPtr;
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_NativeDataReference_1_T_NativeData_1_T_0, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_op_Implicit_Public_Static_NativeDataReference_1_T_NativeData_1_T_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new NativeDataReference<T>(intPtr2);
 	}

@@ -70,7 +70,7 @@ public static class NativeListExtensions
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = ptr;
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Pop_Public_Static_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_Pop_Public_Static_T_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
 	}
@@ -83,7 +83,7 @@ public static class NativeListExtensions
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = intPtr;
 		IntPtr exception = default(IntPtr);
-		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TransferOwnershipToNativeArray_Public_Static_NativeArray_1_T_byref_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, ref exception);
+		IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_TransferOwnershipToNativeArray_Public_Static_NativeArray_1_T_byref_NativeList_1_T_0<T>.Pointer, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return new NativeArray<T>(intPtr3);
 	}

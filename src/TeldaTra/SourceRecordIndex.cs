@@ -48,7 +48,7 @@ public struct SourceRecordIndex
 		get
 		{
 			IntPtr exception = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_SourceRecordIndex_0, IntPtr.Zero, (void**)null, ref exception);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_SourceRecordIndex_0, IntPtr.Zero, (void**)null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(SourceRecordIndex*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}

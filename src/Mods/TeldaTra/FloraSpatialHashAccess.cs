@@ -64,7 +64,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 		public unsafe static nint GetFunctionPointer()
 		{
 			nint num = 0;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, out num);
 			if (num != 0)
 			{
 				throw new Il2CppException(num);
@@ -107,7 +107,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			Unsafe.SkipInit(out nint result);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			if (result != 0)
 			{
 				throw new Il2CppException(result);
@@ -136,7 +136,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 		public unsafe static nint GetFunctionPointer()
 		{
 			nint num = 0;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, out num);
 			if (num != 0)
 			{
 				throw new Il2CppException(num);
@@ -179,7 +179,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			Unsafe.SkipInit(out nint result);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			if (result != 0)
 			{
 				throw new Il2CppException(result);
@@ -208,7 +208,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 		public unsafe static nint GetFunctionPointer()
 		{
 			nint num = 0;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, out num);
 			if (num != 0)
 			{
 				throw new Il2CppException(num);
@@ -251,7 +251,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			Unsafe.SkipInit(out nint result);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			if (result != 0)
 			{
 				throw new Il2CppException(result);
@@ -280,7 +280,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 		public unsafe static nint GetFunctionPointer()
 		{
 			nint num = 0;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, out num);
 			if (num != 0)
 			{
 				throw new Il2CppException(num);
@@ -323,7 +323,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			Unsafe.SkipInit(out nint result);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			if (result != 0)
 			{
 				throw new Il2CppException(result);
@@ -352,7 +352,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 		public unsafe static nint GetFunctionPointer()
 		{
 			nint num = 0;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, out num);
 			if (num != 0)
 			{
 				throw new Il2CppException(num);
@@ -395,7 +395,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			Unsafe.SkipInit(out nint result);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			if (result != 0)
 			{
 				throw new Il2CppException(result);
@@ -424,7 +424,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 		public unsafe static nint GetFunctionPointer()
 		{
 			nint num = 0;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, out num);
 			if (num != 0)
 			{
 				throw new Il2CppException(num);
@@ -467,7 +467,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			Unsafe.SkipInit(out nint result);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			if (result != 0)
 			{
 				throw new Il2CppException(result);
@@ -499,7 +499,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			Unsafe.SkipInit(out nint result);
 			nint* ptr = stackalloc nint[1];
 			*ptr = IL2CPP.Il2CppObjectBaseToPtr(asyncResult);
-			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, ref result);
+			nint num = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out result);
 			if (result != 0)
 			{
 				throw new Il2CppException(result);
@@ -528,7 +528,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 		public unsafe static nint GetFunctionPointer()
 		{
 			nint num = 0;
-			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, ref num);
+			nint num2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0, 0, null, out num);
 			if (num != 0)
 			{
 				throw new Il2CppException(num);

@@ -1,0 +1,56 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
+using Il2CppInterop.Runtime;
+using TeldaTra;
+using Xunit;
+
+namespace TeldaTra.Tests
+{
+    public class RuntimeJoinTests
+    {
+        [Fact]
+        public void EveryProxyInTheBuildResolvesItsClassAndPointers()
+        {
+            List<string> failures = new List<string>();
+            foreach (Type type in typeof(BlockIndex).Assembly.GetTypes().Where(t => t.TypeInitializer != null && !t.ContainsGenericParameters))
+            {
+                try
+                {
+                    RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+                }
+                catch (TypeInitializationException e)
+                {
+                    failures.Add(type.FullName + ": " + e.InnerException?.Message);
+                    continue;
+                }
+                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                {
+                    if (field.FieldType == typeof(IntPtr) && (field.Name.StartsWith("NativeFieldInfoPtr_") || field.Name.StartsWith("NativeMethodInfoPtr_")) && (IntPtr)field.GetValue(null) == IntPtr.Zero)
+                    {
+                        failures.Add(type.FullName + "." + field.Name + " is zero");
+                    }
+                }
+            }
+            Assert.Empty(failures);
+        }
+
+        [Fact]
+        public unsafe void BlittableProxyResultCrossesTheBoundaryIntact()
+        {
+            IntPtr method = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<BlockIndex>.NativeClassPtr, 100664964);
+            IntPtr receivedObject = (IntPtr)1;
+            Il2CppRuntime.SetMethodBody(method, (obj, args) =>
+            {
+                receivedObject = obj;
+                BlockIndex none = new BlockIndex { Index = -1 };
+                return IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<BlockIndex>.NativeClassPtr, (IntPtr)(&none));
+            });
+
+            Assert.Equal(-1, BlockIndex.None.Index);
+            Assert.Equal(IntPtr.Zero, receivedObject);
+        }
+    }
+}
