@@ -22,7 +22,8 @@ namespace Il2CppInterop.Runtime
         /// <summary>Each field's slot: large enough for any value a proxy stores in one field.</summary>
         public const int SlotSize = 128;
 
-        private const int MinimumSlots = 64;
+        /// <summary>Data bytes of an object whose class resolved no field (a result made without a method body).</summary>
+        private const int DefaultObjectSize = 64 * SlotSize;
 
         internal sealed class ClassInfo
         {
@@ -164,16 +165,58 @@ namespace Il2CppInterop.Runtime
             Type baseType = info.ManagedType?.BaseType;
             if (baseType != null && typeof(InteropTypes.Il2CppObjectBase).IsAssignableFrom(baseType) && !baseType.ContainsGenericParameters)
             {
-                Type store = typeof(Il2CppClassPointerStore<>).MakeGenericType(baseType);
-                IntPtr parent = (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
+                IntPtr parent = ClassPointerOf(baseType);
                 if (parent != IntPtr.Zero && parent != info.Handle)
                 {
                     ClassInfo parentInfo = Class(parent, "GetIl2CppField");
-                    start = Math.Max(FieldStartOf(parentInfo), 0) + parentInfo.FieldEnd;
+                    start = FieldStartOf(parentInfo) + parentInfo.FieldEnd;
                 }
             }
             info.FieldStart = start;
             return start;
+        }
+
+        private static IntPtr ClassPointerOf(Type type)
+        {
+            Type store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
+            return (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null);
+        }
+
+        /// <summary>The proxy property that stands for a field: the field's name, or the property a backing field serves.</summary>
+        private static PropertyInfo PropertyOf(Type owner, string name, BindingFlags flags)
+        {
+            if (name.StartsWith("<") && name.Contains(">k__BackingField"))
+            {
+                name = name.Substring(1, name.IndexOf('>') - 1);
+            }
+            for (Type t = owner; t != null; t = t.BaseType)
+            {
+                PropertyInfo property = t.GetProperty(name, flags | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                if (property != null)
+                {
+                    return property;
+                }
+            }
+            return null;
+        }
+
+        /// <summary>Bytes a value of a proxy property's type takes in a field, and whether it is an object reference.</summary>
+        private static (int size, bool reference) Shape(Type type)
+        {
+            if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(type))
+            {
+                IntPtr klass = ClassPointerOf(type);
+                return (klass == IntPtr.Zero ? SlotSize : ValueSize(Class(klass, "GetIl2CppField")), false);
+            }
+            if (!type.IsValueType)
+            {
+                return (IntPtr.Size, true);
+            }
+            if (type == typeof(bool))
+            {
+                return (1, false);
+            }
+            return ((int)typeof(System.Runtime.CompilerServices.Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null), false);
         }
 
         internal static IntPtr Field(IntPtr klass, string name)
@@ -195,8 +238,10 @@ namespace Il2CppInterop.Runtime
                 }
                 else
                 {
-                    int index = FieldStartOf(info) + info.FieldEnd++;
-                    offset = (uint)(HeaderSize + index * SlotSize);
+                    PropertyInfo property = info.ManagedType == null ? null : PropertyOf(info.ManagedType, name, BindingFlags.Instance);
+                    int size = property == null ? SlotSize : Math.Max(8, (Shape(property.PropertyType).size + 7) & ~7);
+                    offset = (uint)(HeaderSize + FieldStartOf(info) + info.FieldEnd);
+                    info.FieldEnd += size;
                 }
                 handle = NewHandle();
                 info.Fields[name] = handle;
@@ -216,7 +261,7 @@ namespace Il2CppInterop.Runtime
                 }
                 if (info.StaticData == IntPtr.Zero)
                 {
-                    info.StaticData = Alloc(SlotSize);
+                    info.StaticData = Alloc(DefaultObjectSize);
                 }
                 return info;
             }
@@ -257,21 +302,20 @@ namespace Il2CppInterop.Runtime
             return memory;
         }
 
-        /// <summary>Bytes of a class's value: the struct's own size, or the slots of its fields.</summary>
+        /// <summary>Bytes of a class's value: the struct's own size, or its fields'; a class that resolved none gets the default.</summary>
         internal static int ValueSize(ClassInfo info)
         {
             if (info.ValueSize >= 0)
             {
                 return info.ValueSize;
             }
-            return SlotSize * Math.Max(MinimumSlots, Math.Max(info.FieldStart, 0) + info.FieldEnd + 8);
+            return info.FieldEnd > 0 ? Math.Max(info.FieldStart, 0) + info.FieldEnd : DefaultObjectSize;
         }
 
         internal static IntPtr NewObject(IntPtr klass, string call)
         {
             ClassInfo info = Class(klass, call);
-            int dataSize = Math.Max(ValueSize(info), SlotSize * Math.Max(MinimumSlots, Math.Max(info.FieldStart, 0) + info.FieldEnd + 8));
-            IntPtr obj = Alloc(HeaderSize + dataSize);
+            IntPtr obj = Alloc(HeaderSize + Math.Max(ValueSize(info), Math.Max(info.FieldStart, 0) + info.FieldEnd) + SlotSize);
             *(IntPtr*)obj = klass;
             return obj;
         }
@@ -298,7 +342,7 @@ namespace Il2CppInterop.Runtime
             exc = IntPtr.Zero;
             if (info.Body == null)
             {
-                return Alloc(HeaderSize + SlotSize * MinimumSlots);
+                return Alloc(HeaderSize + DefaultObjectSize);
             }
             try
             {
@@ -323,36 +367,12 @@ namespace Il2CppInterop.Runtime
         /// <summary>How a static field's value crosses: its size, and whether it is an object reference.</summary>
         internal static (int size, bool reference) StaticShape(FieldInfo field)
         {
-            Type owner = field.Owner.ManagedType;
-            string name = field.Name;
-            if (name.StartsWith("<") && name.Contains(">k__BackingField"))
-            {
-                name = name.Substring(1, name.IndexOf('>') - 1);
-            }
-            PropertyInfo property = null;
-            for (Type t = owner; t != null && property == null; t = t.BaseType)
-            {
-                property = t.GetProperty(name, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
-            }
+            PropertyInfo property = field.Owner.ManagedType == null ? null : PropertyOf(field.Owner.ManagedType, field.Name, BindingFlags.Static);
             if (property == null)
             {
                 throw new InvalidOperationException($"IL2CPP stand-in: the static field {field.Owner.Name}.{field.Name} has no proxy property to tell its type.");
             }
-            Type type = property.PropertyType;
-            if (typeof(Il2CppSystem.ValueType).IsAssignableFrom(type))
-            {
-                Type store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
-                return (ValueSize(Class((IntPtr)store.GetProperty("NativeClassPtr").GetValue(null), "il2cpp_field_static_get_value")), false);
-            }
-            if (!type.IsValueType)
-            {
-                return (IntPtr.Size, true);
-            }
-            if (type == typeof(bool))
-            {
-                return (1, false);
-            }
-            return ((int)typeof(System.Runtime.CompilerServices.Unsafe).GetMethod("SizeOf").MakeGenericMethod(type).Invoke(null, null), false);
+            return Shape(property.PropertyType);
         }
     }
 }
