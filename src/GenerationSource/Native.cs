@@ -1,5 +1,7 @@
 using System;
 using System.Diagnostics;
+using Il2CppInterop.Runtime;
+using Il2CppInterop.Runtime.InteropTypes.Arrays;
 using Unity.Collections;
 using Unity.Mathematics;
 
@@ -17,6 +19,17 @@ namespace TeldaTra
         {
             Value = value;
         }
+
+        public unsafe EntityObjectRef(IntPtr boxed) : this(*(UnityEngine.EntityId*)IL2CPP.il2cpp_object_unbox(boxed))
+        {
+        }
+
+        static EntityObjectRef()
+        {
+            Il2CppClassPointerStore<EntityObjectRef<T>>.NativeClassPtr = IL2CPP.il2cpp_class_from_type(Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(IL2CPP.GetIl2CppClass("TeldaTra.dll", "TeldaTra", "EntityObjectRef`1"))).MakeGenericType(new Il2CppReferenceArray<Il2CppSystem.Type>(new Il2CppSystem.Type[] { Il2CppSystem.Type.internal_from_handle(IL2CPP.il2cpp_class_get_type(Il2CppClassPointerStore<T>.NativeClassPtr)) })).TypeHandle.value);
+        }
+
+        public T Object => UnityEngine.Resources.EntityIdToObject(Value) as T;
 
         [BurstMonoInteropMethod]
         public bool IsValid()

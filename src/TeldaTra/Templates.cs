@@ -115,7 +115,7 @@ namespace TeldaTra
 		public bool HasVariationColor
 		{
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
-			get => Flora.TemplateCatalog.TemplateVariationColorParameters[ Index ][ 0 ] > float.Epsilon;
+			get => TemplateCatalog.TemplateVariationColorParameters[ Index ][ 0 ] > float.Epsilon;
 		}
 
 		public float MaxRenderDistance
@@ -229,13 +229,13 @@ namespace TeldaTra
 		public Vector3 LocalReferencePoint
 		{
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
-			get => TemplateCatalog.TemplateLocalAABBs[ Index ].Center - TemplateCatalog.TemplateLocalAABBs[ Index ].Extents;
+			get => TemplateCatalog.TemplateLocalAABBs[ Index ].Center.xyz - TemplateCatalog.TemplateLocalAABBs[ Index ].Extent.xyz;
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			set
 			{
 				ref var aabb         = ref TemplateCatalog.TemplateLocalAABBs[ Index ];
-				var     aabbExtents  = aabb.Extents;
-				aabb.Center = (float3)value + aabbExtents;
+				var     aabbExtents  = aabb.Extent.xyz;
+				aabb.Center.xyz = (float3)value + aabbExtents;
 			}
 		}
 
@@ -244,14 +244,14 @@ namespace TeldaTra
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			get
 			{
-				var extents = TemplateCatalog.TemplateLocalAABBs[ Index ].Extents;
+				var extents = TemplateCatalog.TemplateLocalAABBs[ Index ].Extent.xyz;
 				return math.length( extents );
 			}
 			[MethodImpl(MethodImplOptions.AggressiveInlining)]
 			set
 			{
 				ref var aabb         = ref TemplateCatalog.TemplateLocalAABBs[ Index ];
-				aabb.Extents = math.normalizesafe( aabb.Extents ) * value;
+				aabb.Extent.xyz = math.normalizesafe( aabb.Extent.xyz ) * value;
 			}
 		}
 
@@ -362,7 +362,7 @@ namespace TeldaTra
 		/// <inheritdoc />
 		public bool Equals( TemplateKey other )
 		{
-			return Layout == other.Layout;
+			return Layout.Index == other.Layout.Index;
 		}
 
 		/// <inheritdoc />
@@ -374,7 +374,7 @@ namespace TeldaTra
 		/// <inheritdoc />
 		public override int GetHashCode()
 		{
-			return Layout;
+			return Layout.Index;
 		}
 	}
 

@@ -85,8 +85,8 @@ public unsafe struct IndirectDrawChunk
   public IndirectDrawChunk(ArchetypeIndex archetypeIndex, CullingChunkIndex chunkIndex,
     byte chunkState, byte lodDistanceIndex, uint lightmapPartitionIndex)
   {
-    packedChunkAndSplit = chunkIndex.Packed;
-    packedArchetypeAndState = (uint)(chunkState << 24 | lodDistanceIndex << 12 | archetypeIndex.Value);
+    packedChunkAndSplit = (uint)chunkIndex.Index;
+    packedArchetypeAndState = (uint)(chunkState << 24 | lodDistanceIndex << 12 | archetypeIndex.Index);
     this.lightmapPartitionIndex = lightmapPartitionIndex;
     reserved = 0;
   }

@@ -58,13 +58,6 @@ namespace TeldaTra {
         Level = 2
     }
 
-    [Flags]
-    public enum FloraAdditionalPerInstanceData {
-        None = 0,
-        RandomID = 1,
-        VariationColor = 1<<1,
-    }
-
     public enum FloraDensityMode {
         Disabled = 0,
         RenderersOnly = 1,
@@ -213,11 +206,13 @@ namespace TeldaTra {
     public enum FloraCullingPipeline : int {
         RenderMesh,
         BatchRendererGroup,
+        CompactedBuffer,
     }
 
     public enum FloraDetailStreamingMode {
         Immediate = 0,
         Streamed = 1,
+        Responsive = 2,
         Custom = 3,
     }
 

@@ -38,5 +38,7 @@ namespace TeldaTra
         void ISerializationCallbackReceiver.OnAfterDeserialize()
         {
         }
+
+        public FloraAdditionalRendererSettings(nint pointer) : base(pointer) { }
     }
 }
