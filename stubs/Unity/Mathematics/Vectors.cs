@@ -1,0 +1,102 @@
+// Stand-in for Unity.Mathematics' vector types that src/ names (float3, float4, int4, quaternion): plain
+// sequential structs with the arithmetic and the UnityEngine conversions the callers apply.
+using UnityEngine;
+
+#pragma warning disable CS8981 // Unity names these types in lower case
+
+namespace Unity.Mathematics
+{
+    public struct float3
+    {
+        public float x;
+        public float y;
+        public float z;
+
+        public float3(float x, float y, float z)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+        }
+
+        public static float3 operator +(float3 a, float3 b) => new float3(a.x + b.x, a.y + b.y, a.z + b.z);
+
+        public static float3 operator -(float3 a, float3 b) => new float3(a.x - b.x, a.y - b.y, a.z - b.z);
+
+        public static float3 operator -(float3 a) => new float3(-a.x, -a.y, -a.z);
+
+        public static float3 operator *(float3 a, float b) => new float3(a.x * b, a.y * b, a.z * b);
+
+        public static float3 operator *(float a, float3 b) => b * a;
+
+        public static float3 operator /(float3 a, float b) => new float3(a.x / b, a.y / b, a.z / b);
+
+        public static implicit operator float3(Vector3 v) => new float3(v.x, v.y, v.z);
+
+        public static implicit operator Vector3(float3 v) => new Vector3 { x = v.x, y = v.y, z = v.z };
+
+        public override string ToString() => $"float3({x}f, {y}f, {z}f)";
+    }
+
+    public struct float4
+    {
+        public float x;
+        public float y;
+        public float z;
+        public float w;
+
+        public float4(float x, float y, float z, float w)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+            this.w = w;
+        }
+
+        public static float4 operator +(float4 a, float4 b) => new float4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
+
+        public static float4 operator -(float4 a, float4 b) => new float4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
+
+        public static float4 operator *(float4 a, float b) => new float4(a.x * b, a.y * b, a.z * b, a.w * b);
+
+        public static implicit operator float4(Vector4 v) => new float4(v.x, v.y, v.z, v.w);
+
+        public static implicit operator Vector4(float4 v) => new Vector4 { x = v.x, y = v.y, z = v.z, w = v.w };
+
+        public override string ToString() => $"float4({x}f, {y}f, {z}f, {w}f)";
+    }
+
+    public struct int4
+    {
+        public int x;
+        public int y;
+        public int z;
+        public int w;
+
+        public int4(int x, int y, int z, int w)
+        {
+            this.x = x;
+            this.y = y;
+            this.z = z;
+            this.w = w;
+        }
+
+        public override string ToString() => $"int4({x}, {y}, {z}, {w})";
+    }
+
+    public struct quaternion
+    {
+        public float4 value;
+
+        public quaternion(float x, float y, float z, float w)
+        {
+            value = new float4(x, y, z, w);
+        }
+
+        public static implicit operator quaternion(Quaternion q) => new quaternion(q.x, q.y, q.z, q.w);
+
+        public static implicit operator Quaternion(quaternion q) => new Quaternion { x = q.value.x, y = q.value.y, z = q.value.z, w = q.value.w };
+
+        public override string ToString() => $"quaternion({value.x}f, {value.y}f, {value.z}f, {value.w}f)";
+    }
+}
