@@ -77,7 +77,7 @@ public static class NativeListExtensions
 
 	[CallerCount(0)]
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406472, XrefRangeEnd = 406475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
-	public unsafe static NativeArray<T> TransferOwnershipToNativeArray<T>(ref this NativeList<T> list) where T : new()
+	public unsafe static NativeArray<T> TransferOwnershipToNativeArray<T>(this NativeList<T> list) where T : new()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)list);
 		IntPtr* args = stackalloc IntPtr[1];

@@ -17,7 +17,7 @@ using UnityEngine.Rendering;
 public static class BatchCullingExtensions
 {
 	[CallerCount(0)]
-	public unsafe static bool IsCreated([In] this ref BatchCullingContext context)
+	public unsafe static bool IsCreated([In] this BatchCullingContext context)
 	{
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
@@ -28,7 +28,7 @@ public static class BatchCullingExtensions
 	}
 
 	[CallerCount(0)]
-	public unsafe static void Dispose(this ref BatchCullingContext context)
+	public unsafe static void Dispose(this BatchCullingContext context)
 	{
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
