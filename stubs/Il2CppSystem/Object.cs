@@ -11,6 +11,29 @@ namespace Il2CppSystem
         public Object(IntPtr pointer) : base(pointer)
         {
         }
+
+        public virtual bool Equals(Object obj) => obj != null && obj.Pointer == Pointer;
+    }
+
+    public class Array : Object
+    {
+        public Array(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Span<T> : ValueType
+    {
+        public Span(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class ReadOnlySpan<T> : ValueType
+    {
+        public ReadOnlySpan(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 
     public class ValueType : Object
@@ -55,6 +78,13 @@ namespace Il2CppSystem
     public sealed class Action<T1, T2> : MulticastDelegate
     {
         public Action(IntPtr pointer) : base(pointer)
+        {
+        }
+    }
+
+    public sealed class Func<TResult> : MulticastDelegate
+    {
+        public Func(IntPtr pointer) : base(pointer)
         {
         }
     }

@@ -134,6 +134,11 @@ namespace UnityEngine
     {
         private int m_Data;
 
+        internal EntityId(int data)
+        {
+            m_Data = data;
+        }
+
         public static EntityId None => default;
 
         public bool Equals(EntityId other) => m_Data == other.m_Data;

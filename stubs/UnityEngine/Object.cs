@@ -1,5 +1,6 @@
 // Stand-in for UnityEngine's object model as the unhollowed proxies a mod compiles against: Object, Component,
-// Behaviour, MonoBehaviour, ScriptableObject, GameObject, Transform. Names, the scene list and AddComponent are real.
+// Behaviour, MonoBehaviour, ScriptableObject, GameObject, Transform, Resources, Debug. Names, the scene list,
+// AddComponent and the EntityId of an object are real; a warning goes to standard error.
 using System;
 using System.Collections.Generic;
 using Il2CppInterop.Runtime;
@@ -12,7 +13,33 @@ namespace UnityEngine
         {
         }
 
+        // Each object's EntityId, given the first time it is asked for, and the object each one stands for.
+        private static readonly Dictionary<IntPtr, EntityId> EntityIds = new Dictionary<IntPtr, EntityId>();
+        private static readonly Dictionary<EntityId, IntPtr> Objects = new Dictionary<EntityId, IntPtr>();
+
         public string name { get; set; }
+
+        public EntityId GetEntityId()
+        {
+            lock (EntityIds)
+            {
+                if (!EntityIds.TryGetValue(Pointer, out EntityId id))
+                {
+                    id = new EntityId(EntityIds.Count + 1);
+                    EntityIds[Pointer] = id;
+                    Objects[id] = Pointer;
+                }
+                return id;
+            }
+        }
+
+        internal static Object FromEntityId(EntityId id)
+        {
+            lock (EntityIds)
+            {
+                return Objects.TryGetValue(id, out IntPtr pointer) ? Il2CppObjectPool.Get<Object>(pointer) : null;
+            }
+        }
 
         public static void DontDestroyOnLoad(Object target)
         {
@@ -75,9 +102,6 @@ namespace UnityEngine
         {
         }
 
-        public MonoBehaviour() : base(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<MonoBehaviour>.NativeClassPtr))
-        {
-        }
     }
 
     public class ScriptableObject : Object
@@ -120,6 +144,19 @@ namespace UnityEngine
             component.gameObject = this;
             Components.Add(component);
             return component;
+        }
+    }
+
+    public static class Resources
+    {
+        public static Object EntityIdToObject(EntityId entityId) => Object.FromEntityId(entityId);
+    }
+
+    public static class Debug
+    {
+        public static void LogWarning(object message)
+        {
+            Console.Error.WriteLine("Warning: " + message);
         }
     }
 
