@@ -7,6 +7,9 @@ using Il2CppInterop.Runtime;
 using TeldaTra;
 using Xunit;
 
+// The stand-ins keep one runtime and one scene per process, as the game does: tests run one at a time.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
 namespace TeldaTra.Tests
 {
     public class RuntimeJoinTests
