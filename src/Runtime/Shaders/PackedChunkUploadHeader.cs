@@ -1,0 +1,8 @@
+using System.Runtime.InteropServices;
+
+namespace TeldaTra;
+
+[StructLayout(LayoutKind.Explicit)]
+public struct PackedChunkUploadHeader
+{
+}
