@@ -15,6 +15,15 @@ namespace TeldaTra
  
         private static readonly IntPtr NativeMethodInfoPtr_ParallelSort_Public_Static_JobHandle_NativeArray_1_Int64_JobHandle_0;
 
+        static ParallelSortLongExtensions()
+        {
+            Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr = IL2CPP.GetIl2CppClass("TeldaTra.dll", "TeldaTra", "ParallelSortLongExtensions");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr);
+            ParallelSortLongExtensions.NativeFieldInfoPtr_MinRadixSortArraySize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr, "MinRadixSortArraySize");
+            ParallelSortLongExtensions.NativeFieldInfoPtr_MinRadixSortBatchSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr, "MinRadixSortBatchSize");
+            ParallelSortLongExtensions.NativeMethodInfoPtr_ParallelSort_Public_Static_JobHandle_NativeArray_1_Int64_JobHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr, false, "ParallelSort", "Unity.Jobs.JobHandle", "Unity.Collections.NativeArray<System.Int64>", "Unity.Jobs.JobHandle");
+        }
+ 
         public ParallelSortLongExtensions(IntPtr pointer) : base(pointer)
         {
         }
@@ -52,6 +61,18 @@ namespace TeldaTra
             private static readonly IntPtr NativeFieldInfoPtr_Buckets;
  
             private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
+ 
+            static RadixSort64BucketCountJob()
+            {
+                Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketCountJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr, "RadixSort64BucketCountJob");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketCountJob>.NativeClassPtr);
+                ParallelSortLongExtensions.RadixSort64BucketCountJob.NativeFieldInfoPtr_Radix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketCountJob>.NativeClassPtr, "Radix");
+                ParallelSortLongExtensions.RadixSort64BucketCountJob.NativeFieldInfoPtr_JobsCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketCountJob>.NativeClassPtr, "JobsCount");
+                ParallelSortLongExtensions.RadixSort64BucketCountJob.NativeFieldInfoPtr_BatchSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketCountJob>.NativeClassPtr, "BatchSize");
+                ParallelSortLongExtensions.RadixSort64BucketCountJob.NativeFieldInfoPtr_Array = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketCountJob>.NativeClassPtr, "Array");
+                ParallelSortLongExtensions.RadixSort64BucketCountJob.NativeFieldInfoPtr_Buckets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketCountJob>.NativeClassPtr, "Buckets");
+                ParallelSortLongExtensions.RadixSort64BucketCountJob.NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketCountJob>.NativeClassPtr, false, "Execute", "System.Void", "System.Int32");
+            }
  
             public RadixSort64BucketCountJob(IntPtr pointer) : base(pointer)
             {
@@ -146,6 +167,22 @@ namespace TeldaTra
             private static readonly IntPtr NativeMethodInfoPtr_JobIndexPrefixSum_Private_Int32_Int32_Int32_0;
 
             private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
+ 
+            static RadixSort64BatchPrefixSumJob()
+            {
+                Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr, "RadixSort64BatchPrefixSumJob");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr);
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeFieldInfoPtr_Radix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, "Radix");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeFieldInfoPtr_JobsCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, "JobsCount");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeFieldInfoPtr_Array = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, "Array");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeFieldInfoPtr_Counter = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, "Counter");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeFieldInfoPtr_IndicesSum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, "IndicesSum");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeFieldInfoPtr_Buckets = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, "Buckets");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeFieldInfoPtr_Indices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, "Indices");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeMethodInfoPtr_AtomicIncrement_Private_Static_Int32_NativeArray_1_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, false, "AtomicIncrement", "System.Int32", "Unity.Collections.NativeArray<System.Int32>");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeMethodInfoPtr_JobIndexPrefixSum_Private_Int32_Int32_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, false, "JobIndexPrefixSum", "System.Int32", "System.Int32", "System.Int32");
+                ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob.NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BatchPrefixSumJob>.NativeClassPtr, false, "Execute", "System.Void", "System.Int32");
+            }
  
             [CallerCount(3)]
             [CachedScanResults(RefRangeStart = 406547, RefRangeEnd = 406550, XrefRangeStart = 406547, XrefRangeEnd = 406550, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
@@ -253,6 +290,16 @@ namespace TeldaTra
  
             private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
  
+            static RadixSort64PrefixSumJob()
+            {
+                Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64PrefixSumJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr, "RadixSort64PrefixSumJob");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64PrefixSumJob>.NativeClassPtr);
+                ParallelSortLongExtensions.RadixSort64PrefixSumJob.NativeFieldInfoPtr_JobsCount = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64PrefixSumJob>.NativeClassPtr, "JobsCount");
+                ParallelSortLongExtensions.RadixSort64PrefixSumJob.NativeFieldInfoPtr_IndicesSum = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64PrefixSumJob>.NativeClassPtr, "IndicesSum");
+                ParallelSortLongExtensions.RadixSort64PrefixSumJob.NativeFieldInfoPtr_Indices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64PrefixSumJob>.NativeClassPtr, "Indices");
+                ParallelSortLongExtensions.RadixSort64PrefixSumJob.NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64PrefixSumJob>.NativeClassPtr, false, "Execute", "System.Void", "System.Int32");
+            }
+ 
             public RadixSort64PrefixSumJob(IntPtr pointer) : base(pointer)
             {
             }
@@ -308,6 +355,18 @@ namespace TeldaTra
             private static readonly IntPtr NativeFieldInfoPtr_ArraySorted;
 
             private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0;
+ 
+            static RadixSort64BucketSortJob()
+            {
+                Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketSortJob>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<ParallelSortLongExtensions>.NativeClassPtr, "RadixSort64BucketSortJob");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketSortJob>.NativeClassPtr);
+                ParallelSortLongExtensions.RadixSort64BucketSortJob.NativeFieldInfoPtr_Radix = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketSortJob>.NativeClassPtr, "Radix");
+                ParallelSortLongExtensions.RadixSort64BucketSortJob.NativeFieldInfoPtr_BatchSize = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketSortJob>.NativeClassPtr, "BatchSize");
+                ParallelSortLongExtensions.RadixSort64BucketSortJob.NativeFieldInfoPtr_Array = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketSortJob>.NativeClassPtr, "Array");
+                ParallelSortLongExtensions.RadixSort64BucketSortJob.NativeFieldInfoPtr_Indices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketSortJob>.NativeClassPtr, "Indices");
+                ParallelSortLongExtensions.RadixSort64BucketSortJob.NativeFieldInfoPtr_ArraySorted = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketSortJob>.NativeClassPtr, "ArraySorted");
+                ParallelSortLongExtensions.RadixSort64BucketSortJob.NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ParallelSortLongExtensions.RadixSort64BucketSortJob>.NativeClassPtr, false, "Execute", "System.Void", "System.Int32");
+            }
  
             public RadixSort64BucketSortJob(IntPtr pointer) : base(pointer)
             {
