@@ -28,9 +28,6 @@ namespace TeldaTra
 		[MethodImpl(MethodImplOptions.AggressiveInlining)]
 		public static unsafe void* ArrayElementAtUnsafe<T>( this NativeArray<T> array, int index )
 		{
-			if ( (uint)index >= (uint)array.Length )
-				throw new IndexOutOfRangeException( $"Template {index} is out of range of {array.Length}." );
-
 			return (byte*)array.m_Buffer + index * Unsafe.SizeOf<T>();
 		}
 	}
