@@ -185,13 +185,15 @@ namespace Il2CppInterop.Runtime
         /// <summary>The proxy property that stands for a field: the field's name, or the property a backing field serves.</summary>
         private static PropertyInfo PropertyOf(Type owner, string name, BindingFlags flags)
         {
+            string unhollowed = name.Replace('<', '_').Replace('>', '_').Replace('.', '_'); // the generator's name: <>9__27_28 -> __9__27_28
             if (name.StartsWith("<") && name.Contains(">k__BackingField"))
             {
                 name = name.Substring(1, name.IndexOf('>') - 1);
             }
             for (Type t = owner; t != null; t = t.BaseType)
             {
-                PropertyInfo property = t.GetProperty(name, flags | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
+                PropertyInfo property = t.GetProperty(name, flags | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                    ?? t.GetProperty(unhollowed, flags | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly);
                 if (property != null)
                 {
                     return property;

@@ -288,6 +288,54 @@ namespace TeldaTra
                 }
             }
             
+            private static readonly IntPtr NativeFieldInfoPtr__FrozenCameraField_k__BackingField;
+            
+            private static readonly IntPtr NativeFieldInfoPtr__FrozenCameraIndex_k__BackingField;
+            
+            private static readonly IntPtr NativeFieldInfoPtr__FrozenCameraEnumIndex_k__BackingField;
+            
+            private static readonly IntPtr NativeFieldInfoPtr_MaxFreezableCameras;
+            
+            private static readonly IntPtr NativeFieldInfoPtr_m_FreezableCameraNames;
+            
+            private static readonly IntPtr NativeFieldInfoPtr_FreezableCameraIndices;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateFreezableCameras_Public_Void_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateGeneralSettings_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateLODSettings_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateSpatialHashSettings_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateGPUOcclusionSettings_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateCullingStats_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr__InitFrozenCameraField_b__20_0_Private_Int32_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr__InitFrozenCameraField_b__20_2_Private_Int32_0;
+            
+            static SettingsPanel()
+            {
+                Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugDisplayFlora>.NativeClassPtr, "SettingsPanel");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr);
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr__FrozenCameraField_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "<FrozenCameraField>k__BackingField");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr__FrozenCameraIndex_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "<FrozenCameraIndex>k__BackingField");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr__FrozenCameraEnumIndex_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "<FrozenCameraEnumIndex>k__BackingField");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr_MaxFreezableCameras = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "MaxFreezableCameras");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr_m_FreezableCameraNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "m_FreezableCameraNames");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr_FreezableCameraIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "FreezableCameraIndices");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_UpdateFreezableCameras_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "UpdateFreezableCameras", "System.Void");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateGeneralSettings_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateGeneralSettings", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateLODSettings_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateLODSettings", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateSpatialHashSettings_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateSpatialHashSettings", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateGPUOcclusionSettings_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateGPUOcclusionSettings", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateCullingStats_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateCullingStats", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr__InitFrozenCameraField_b__20_0_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "<InitFrozenCameraField>b__20_0", "System.Int32");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr__InitFrozenCameraField_b__20_2_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "<InitFrozenCameraField>b__20_2", "System.Int32");
+            }
+            
             public SettingsPanel(IntPtr pointer) : base(pointer)
             {
             }
@@ -296,6 +344,150 @@ namespace TeldaTra
             [ObfuscatedName("TeldaTra.DebugDisplayFlora+SettingsPanel+<>c")]
             public sealed partial class __c : Il2CppSystem.Object
             {
+                static __c()
+                {
+                    Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "<>c");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                    __c.NativeFieldInfoPtr___9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9");
+                    __c.NativeFieldInfoPtr___9__19_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__19_0");
+                    __c.NativeFieldInfoPtr___9__19_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__19_1");
+                    __c.NativeFieldInfoPtr___9__24_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_0");
+                    __c.NativeFieldInfoPtr___9__24_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_1");
+                    __c.NativeFieldInfoPtr___9__24_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_2");
+                    __c.NativeFieldInfoPtr___9__24_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_3");
+                    __c.NativeFieldInfoPtr___9__24_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_4");
+                    __c.NativeFieldInfoPtr___9__24_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_5");
+                    __c.NativeFieldInfoPtr___9__24_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_6");
+                    __c.NativeFieldInfoPtr___9__24_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_7");
+                    __c.NativeFieldInfoPtr___9__24_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__24_8");
+                    __c.NativeFieldInfoPtr___9__25_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_0");
+                    __c.NativeFieldInfoPtr___9__25_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_1");
+                    __c.NativeFieldInfoPtr___9__25_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_2");
+                    __c.NativeFieldInfoPtr___9__25_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_3");
+                    __c.NativeFieldInfoPtr___9__25_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_4");
+                    __c.NativeFieldInfoPtr___9__25_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_5");
+                    __c.NativeFieldInfoPtr___9__25_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_6");
+                    __c.NativeFieldInfoPtr___9__25_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_7");
+                    __c.NativeFieldInfoPtr___9__25_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_8");
+                    __c.NativeFieldInfoPtr___9__25_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__25_9");
+                    __c.NativeFieldInfoPtr___9__26_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_0");
+                    __c.NativeFieldInfoPtr___9__26_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_1");
+                    __c.NativeFieldInfoPtr___9__26_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_2");
+                    __c.NativeFieldInfoPtr___9__26_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_3");
+                    __c.NativeFieldInfoPtr___9__26_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_4");
+                    __c.NativeFieldInfoPtr___9__26_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_5");
+                    __c.NativeFieldInfoPtr___9__26_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_6");
+                    __c.NativeFieldInfoPtr___9__26_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_7");
+                    __c.NativeFieldInfoPtr___9__26_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_8");
+                    __c.NativeFieldInfoPtr___9__26_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__26_9");
+                    __c.NativeFieldInfoPtr___9__27_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_0");
+                    __c.NativeFieldInfoPtr___9__27_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_1");
+                    __c.NativeFieldInfoPtr___9__27_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_2");
+                    __c.NativeFieldInfoPtr___9__27_3 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_3");
+                    __c.NativeFieldInfoPtr___9__27_4 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_4");
+                    __c.NativeFieldInfoPtr___9__27_5 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_5");
+                    __c.NativeFieldInfoPtr___9__27_6 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_6");
+                    __c.NativeFieldInfoPtr___9__27_7 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_7");
+                    __c.NativeFieldInfoPtr___9__27_8 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_8");
+                    __c.NativeFieldInfoPtr___9__27_10 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_10");
+                    __c.NativeFieldInfoPtr___9__27_11 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_11");
+                    __c.NativeFieldInfoPtr___9__27_12 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_12");
+                    __c.NativeFieldInfoPtr___9__27_13 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_13");
+                    __c.NativeFieldInfoPtr___9__27_14 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_14");
+                    __c.NativeFieldInfoPtr___9__27_15 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_15");
+                    __c.NativeFieldInfoPtr___9__27_16 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_16");
+                    __c.NativeFieldInfoPtr___9__27_17 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_17");
+                    __c.NativeFieldInfoPtr___9__27_9 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_9");
+                    __c.NativeFieldInfoPtr___9__27_18 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_18");
+                    __c.NativeFieldInfoPtr___9__27_19 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_19");
+                    __c.NativeFieldInfoPtr___9__27_20 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_20");
+                    __c.NativeFieldInfoPtr___9__27_22 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_22");
+                    __c.NativeFieldInfoPtr___9__27_23 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_23");
+                    __c.NativeFieldInfoPtr___9__27_24 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_24");
+                    __c.NativeFieldInfoPtr___9__27_25 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_25");
+                    __c.NativeFieldInfoPtr___9__27_26 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_26");
+                    __c.NativeFieldInfoPtr___9__27_27 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_27");
+                    __c.NativeFieldInfoPtr___9__27_28 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_28");
+                    __c.NativeFieldInfoPtr___9__27_29 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_29");
+                    __c.NativeFieldInfoPtr___9__27_30 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_30");
+                    __c.NativeFieldInfoPtr___9__27_31 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_31");
+                    __c.NativeFieldInfoPtr___9__27_21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_21");
+                    __c.NativeFieldInfoPtr___9__28_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_0");
+                    __c.NativeFieldInfoPtr___9__28_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_1");
+                    __c.NativeFieldInfoPtr___9__28_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_2");
+                    __c.NativeMethodInfoPtr__ctor_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, ".ctor", "System.Void");
+                    __c.NativeMethodInfoPtr___ctor_b__19_0_Internal_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.ctor>b__19_0", "System.String");
+                    __c.NativeMethodInfoPtr___ctor_b__19_1_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<.ctor>b__19_1", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_0", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_1_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_1", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_2_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_2", "System.Void", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_3_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_3", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_4_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_4", "System.Void", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_5_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_5", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_6_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_6", "System.Void", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_7_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_7", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGeneralSettings_b__24_8_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGeneralSettings>b__24_8", "System.Void", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_0", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_1_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_1", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_2_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_2", "System.Void", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_3_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_3", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_4_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_4", "System.Void", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_5_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_5", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_6_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_6", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_7_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_7", "System.Void", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_8_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_8", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateLODSettings_b__25_9_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateLODSettings>b__25_9", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_0", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_1_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_1", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_2_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_2", "System.Void", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_3_Internal_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_3", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_4_Internal_Void_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_4", "System.Void", "System.Int32");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_5_Internal_Enum_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_5", "System.Enum");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_6_Internal_Void_Enum_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_6", "System.Void", "System.Enum");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_7_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_7", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_8_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_8", "System.Void", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateSpatialHashSettings_b__26_9_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateSpatialHashSettings>b__26_9", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_0", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_1_Internal_String_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_1", "System.String");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_2_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_2", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_3_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_3", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_4_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_4", "System.Void", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_5_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_5", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_6_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_6", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_7_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_7", "System.Void", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_8_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_8", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_10_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_10", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_11_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_11", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_12_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_12", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_13_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_13", "System.Void", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_14_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_14", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_15_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_15", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_16_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_16", "System.Void", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_17_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_17", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_9_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_9", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_18_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_18", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_19_Internal_Void_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_19", "System.Void", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_20_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_20", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_22_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_22", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_23_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_23", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_24_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_24", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_25_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_25", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_26_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_26", "System.Void", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_27_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_27", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_28_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_28", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_29_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_29", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_30_Internal_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_30", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_31_Internal_Void_Single_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_31", "System.Void", "System.Single");
+                    __c.NativeMethodInfoPtr__CreateGPUOcclusionSettings_b__27_21_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateGPUOcclusionSettings>b__27_21", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateCullingStats_b__28_0_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateCullingStats>b__28_0", "System.Boolean");
+                    __c.NativeMethodInfoPtr__CreateCullingStats_b__28_1_Internal_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateCullingStats>b__28_1", "System.Object");
+                    __c.NativeMethodInfoPtr__CreateCullingStats_b__28_2_Internal_Boolean_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<__c>.NativeClassPtr, false, "<CreateCullingStats>b__28_2", "System.Boolean");
+                }
+                
+                public __c(IntPtr pointer) : base(pointer)
+                {
+                }
+                
                 private static readonly nint NativeFieldInfoPtr___9;
             
                 private static readonly nint NativeFieldInfoPtr___9__19_0;
