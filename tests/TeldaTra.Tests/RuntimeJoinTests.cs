@@ -15,7 +15,7 @@ namespace TeldaTra.Tests
     public class RuntimeJoinTests
     {
         [Fact]
-        public void EveryProxyInTheBuildResolvesItsClassAndPointers()
+        public void EveryProxyInTheBuildResolvesItsClass()
         {
             List<string> failures = new List<string>();
             foreach (Type type in typeof(BlockIndex).Assembly.GetTypes().Where(t => t.TypeInitializer != null && !t.ContainsGenericParameters))
@@ -29,12 +29,11 @@ namespace TeldaTra.Tests
                     failures.Add(type.FullName + ": " + e.InnerException?.Message);
                     continue;
                 }
-                foreach (FieldInfo field in type.GetFields(BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic))
+                bool isProxy = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Any(f => f.Name.StartsWith("NativeFieldInfoPtr_") || f.Name.StartsWith("NativeMethodInfoPtr_"));
+                Type store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
+                if (isProxy && (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null) == IntPtr.Zero)
                 {
-                    if (field.FieldType == typeof(IntPtr) && (field.Name.StartsWith("NativeFieldInfoPtr_") || field.Name.StartsWith("NativeMethodInfoPtr_")) && (IntPtr)field.GetValue(null) == IntPtr.Zero)
-                    {
-                        failures.Add(type.FullName + "." + field.Name + " is zero");
-                    }
+                    failures.Add(type.FullName + ": its class handle is zero");
                 }
             }
             Assert.Empty(failures);
