@@ -80,4 +80,20 @@ public static class BatchCullingExtensions
 	private static readonly IntPtr NativeMethodInfoPtr_CreatePickingCullingContext_Public_Static_DisposableBatchCullingContext_Camera_Matrix4x4_Allocator_0;
 
 	private static readonly IntPtr NativeMethodInfoPtr_CreatePickingCullingContext_Public_Static_DisposableBatchCullingContext_Camera_NativeArray_1_Plane_Allocator_0;
+
+	static BatchCullingExtensions()
+	{
+		IntPtr classPtr = IL2CPP.GetIl2CppClass("TeldaTra.dll", "TeldaTra", "BatchCullingExtensions");
+		IL2CPP.il2cpp_runtime_class_init(classPtr);
+		NativeFieldInfoPtr_TempPlanes = IL2CPP.GetIl2CppField(classPtr, "TempPlanes");
+		NativeMethodInfoPtr_IsCreated_Public_Static_Boolean_byref_BatchCullingContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "IsCreated", "System.Boolean", "UnityEngine.Rendering.BatchCullingContext&");
+		NativeMethodInfoPtr_Dispose_Public_Static_Void_byref_BatchCullingContext_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Dispose", "System.Void", "UnityEngine.Rendering.BatchCullingContext&");
+		NativeMethodInfoPtr_Dispose_Public_Static_JobHandle_byref_BatchCullingContext_JobHandle_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Dispose", "Unity.Jobs.JobHandle", "UnityEngine.Rendering.BatchCullingContext&", "Unity.Jobs.JobHandle");
+		NativeMethodInfoPtr_Clone_Public_Static_BatchCullingContext_BatchCullingContext_Allocator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "Clone", "UnityEngine.Rendering.BatchCullingContext", "UnityEngine.Rendering.BatchCullingContext", "Unity.Collections.Allocator");
+		NativeMethodInfoPtr_CreateCameraCullingContext_Public_Static_DisposableBatchCullingContext_Camera_Allocator_BatchCullingViewType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateCameraCullingContext", "TeldaTra.DisposableBatchCullingContext", "UnityEngine.Camera", "Unity.Collections.Allocator", "UnityEngine.Rendering.BatchCullingViewType");
+		NativeMethodInfoPtr_CreateCameraCullingContext_Public_Static_DisposableBatchCullingContext_Camera_byref_ScriptableCullingParameters_Allocator_BatchCullingViewType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateCameraCullingContext", "TeldaTra.DisposableBatchCullingContext", "UnityEngine.Camera", "UnityEngine.Rendering.ScriptableCullingParameters&", "Unity.Collections.Allocator", "UnityEngine.Rendering.BatchCullingViewType");
+		NativeMethodInfoPtr_CreateCameraCullingContext_Public_Static_DisposableBatchCullingContext_Camera_byref_ScriptableCullingParameters_NativeArray_1_Plane_NativeArray_1_CullingSplit_BatchCullingViewType_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreateCameraCullingContext", "TeldaTra.DisposableBatchCullingContext", "UnityEngine.Camera", "UnityEngine.Rendering.ScriptableCullingParameters&", "Unity.Collections.NativeArray<UnityEngine.Plane>", "Unity.Collections.NativeArray<UnityEngine.Rendering.CullingSplit>", "UnityEngine.Rendering.BatchCullingViewType");
+		NativeMethodInfoPtr_CreatePickingCullingContext_Public_Static_DisposableBatchCullingContext_Camera_Matrix4x4_Allocator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreatePickingCullingContext", "TeldaTra.DisposableBatchCullingContext", "UnityEngine.Camera", "UnityEngine.Matrix4x4", "Unity.Collections.Allocator");
+		NativeMethodInfoPtr_CreatePickingCullingContext_Public_Static_DisposableBatchCullingContext_Camera_NativeArray_1_Plane_Allocator_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "CreatePickingCullingContext", "TeldaTra.DisposableBatchCullingContext", "UnityEngine.Camera", "Unity.Collections.NativeArray<UnityEngine.Plane>", "Unity.Collections.Allocator");
+	}
 }

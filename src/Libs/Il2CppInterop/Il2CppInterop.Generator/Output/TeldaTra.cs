@@ -117,7 +117,7 @@ public abstract class OcclusionMaterials : Il2CppSystem.Object
 			}
 			else
 			{
-				material = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Material>(intPtr2);
+				material = Il2CppInterop.Runtime.Il2CppObjectPool.Get<UnityEngine.Material>(intPtr2);
 			}
 			return material;
 		}
@@ -140,7 +140,7 @@ public abstract class OcclusionMaterials : Il2CppSystem.Object
 			}
 			else
 			{
-				material = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Material>(intPtr2);
+				material = Il2CppInterop.Runtime.Il2CppObjectPool.Get<UnityEngine.Material>(intPtr2);
 			}
 			return material;
 		}
@@ -194,7 +194,7 @@ public abstract class OcclusionComputeShaders : Il2CppSystem.Object
 			}
 			else
 			{
-				computeShader = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.ComputeShader>(intPtr2);
+				computeShader = Il2CppInterop.Runtime.Il2CppObjectPool.Get<UnityEngine.ComputeShader>(intPtr2);
 			}
 			return computeShader;
 		}
@@ -226,7 +226,7 @@ public abstract class OcclusionComputeShaders : Il2CppSystem.Object
 			}
 			else
 			{
-				computeShader = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.ComputeShader>(intPtr2);
+				computeShader = Il2CppInterop.Runtime.Il2CppObjectPool.Get<UnityEngine.ComputeShader>(intPtr2);
 			}
 			return computeShader;
 		}
@@ -286,7 +286,7 @@ public abstract class OcclusionSamplers : Il2CppSystem.Object
 			}
 			else
 			{
-				profilingSampler = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Rendering.ProfilingSampler>(intPtr2);
+				profilingSampler = Il2CppInterop.Runtime.Il2CppObjectPool.Get<UnityEngine.Rendering.ProfilingSampler>(intPtr2);
 			}
 			return profilingSampler;
 		}
@@ -309,7 +309,7 @@ public abstract class OcclusionSamplers : Il2CppSystem.Object
 			}
 			else
 			{
-				profilingSampler = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Rendering.ProfilingSampler>(intPtr2);
+				profilingSampler = Il2CppInterop.Runtime.Il2CppObjectPool.Get<UnityEngine.Rendering.ProfilingSampler>(intPtr2);
 			}
 			return profilingSampler;
 		}
@@ -332,7 +332,7 @@ public abstract class OcclusionSamplers : Il2CppSystem.Object
 			}
 			else
 			{
-				profilingSampler = Il2CppInterop.Runtime.Runtime.Il2CppObjectPool.Get<UnityEngine.Rendering.ProfilingSampler>(intPtr2);
+				profilingSampler = Il2CppInterop.Runtime.Il2CppObjectPool.Get<UnityEngine.Rendering.ProfilingSampler>(intPtr2);
 			}
 			return profilingSampler;
 		}
