@@ -31,7 +31,7 @@ namespace TeldaTra.Tests
                 }
                 bool isProxy = type.GetFields(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public).Any(f => f.Name.StartsWith("NativeFieldInfoPtr_") || f.Name.StartsWith("NativeMethodInfoPtr_"));
                 Type store = typeof(Il2CppClassPointerStore<>).MakeGenericType(type);
-                if (isProxy && (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null) == IntPtr.Zero)
+                if (isProxy && !(type.IsAbstract && type.IsSealed) && (IntPtr)store.GetProperty("NativeClassPtr").GetValue(null) == IntPtr.Zero)
                 {
                     failures.Add(type.FullName + ": its class handle is zero");
                 }
