@@ -13,10 +13,10 @@ namespace TeldaTra
         {
             get
             {
-                IntPtr field = (IntPtr) ((byte*) il2cpp.Il2CppObjectBaseToPtrNotNull(this) +
+                IntPtr @field = (IntPtr) ((byte*) il2cpp.Il2CppObjectBaseToPtrNotNull(this) +
                                          (int) il2cpp.il2cpp_field_get_offset(NativeFieldInfoPtr_Prefab));
                 return new EntityObjectRef<GameObject>(
-                    il2cpp.il2cpp_value_box(Il2CppClassPointerStore<EntityObjectRef<GameObject>>.NativeClassPtr, field));
+                    il2cpp.il2cpp_value_box(Il2CppClassPointerStore<EntityObjectRef<GameObject>>.NativeClassPtr, @field));
             }
         }
 

@@ -71,8 +71,11 @@ namespace Il2CppSystem
         }
     }
 
-    public interface IAsyncResult
+    public class IAsyncResult : Object
     {
+        public IAsyncResult(IntPtr pointer) : base(pointer)
+        {
+        }
     }
 
     public sealed class Action<T1, T2> : MulticastDelegate
