@@ -288,6 +288,54 @@ namespace TeldaTra
                 }
             }
             
+            private static readonly IntPtr NativeFieldInfoPtr__FrozenCameraField_k__BackingField;
+            
+            private static readonly IntPtr NativeFieldInfoPtr__FrozenCameraIndex_k__BackingField;
+            
+            private static readonly IntPtr NativeFieldInfoPtr__FrozenCameraEnumIndex_k__BackingField;
+            
+            private static readonly IntPtr NativeFieldInfoPtr_MaxFreezableCameras;
+            
+            private static readonly IntPtr NativeFieldInfoPtr_m_FreezableCameraNames;
+            
+            private static readonly IntPtr NativeFieldInfoPtr_FreezableCameraIndices;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_UpdateFreezableCameras_Public_Void_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateGeneralSettings_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateLODSettings_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateSpatialHashSettings_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateGPUOcclusionSettings_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr_CreateCullingStats_Private_Widget_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr__InitFrozenCameraField_b__20_0_Private_Int32_0;
+            
+            private static readonly IntPtr NativeMethodInfoPtr__InitFrozenCameraField_b__20_2_Private_Int32_0;
+            
+            static SettingsPanel()
+            {
+                Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugDisplayFlora>.NativeClassPtr, "SettingsPanel");
+                IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr);
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr__FrozenCameraField_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "<FrozenCameraField>k__BackingField");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr__FrozenCameraIndex_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "<FrozenCameraIndex>k__BackingField");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr__FrozenCameraEnumIndex_k__BackingField = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "<FrozenCameraEnumIndex>k__BackingField");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr_MaxFreezableCameras = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "MaxFreezableCameras");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr_m_FreezableCameraNames = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "m_FreezableCameraNames");
+                DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr_FreezableCameraIndices = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "FreezableCameraIndices");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_UpdateFreezableCameras_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "UpdateFreezableCameras", "System.Void");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateGeneralSettings_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateGeneralSettings", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateLODSettings_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateLODSettings", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateSpatialHashSettings_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateSpatialHashSettings", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateGPUOcclusionSettings_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateGPUOcclusionSettings", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateCullingStats_Private_Widget_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "CreateCullingStats", "UnityEngine.Rendering.DebugUI+Widget");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr__InitFrozenCameraField_b__20_0_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "<InitFrozenCameraField>b__20_0", "System.Int32");
+                DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr__InitFrozenCameraField_b__20_2_Private_Int32_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, false, "<InitFrozenCameraField>b__20_2", "System.Int32");
+            }
+            
             public SettingsPanel(IntPtr pointer) : base(pointer)
             {
             }
@@ -296,6 +344,24 @@ namespace TeldaTra
             [ObfuscatedName("TeldaTra.DebugDisplayFlora+SettingsPanel+<>c")]
             public sealed partial class __c : Il2CppSystem.Object
             {
+                static __c()
+                {
+                    Il2CppClassPointerStore<__c>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<DebugDisplayFlora.SettingsPanel>.NativeClassPtr, "<>c");
+                    IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<__c>.NativeClassPtr);
+                    __c.NativeFieldInfoPtr___9__27_28 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_28");
+                    __c.NativeFieldInfoPtr___9__27_29 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_29");
+                    __c.NativeFieldInfoPtr___9__27_30 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_30");
+                    __c.NativeFieldInfoPtr___9__27_31 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_31");
+                    __c.NativeFieldInfoPtr___9__27_21 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__27_21");
+                    __c.NativeFieldInfoPtr___9__28_0 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_0");
+                    __c.NativeFieldInfoPtr___9__28_1 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_1");
+                    __c.NativeFieldInfoPtr___9__28_2 = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<__c>.NativeClassPtr, "<>9__28_2");
+                }
+                
+                public __c(IntPtr pointer) : base(pointer)
+                {
+                }
+                
                 private static readonly nint NativeFieldInfoPtr___9;
             
                 private static readonly nint NativeFieldInfoPtr___9__19_0;
