@@ -185,6 +185,40 @@ public sealed partial class CullingSystem : Il2CppSystem.Object
 		}
 	}
 
+	private static readonly IntPtr NativeFieldInfoPtr_m_CullingViewRequestPool;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_ScratchBufferPool;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_QueuedCullingRequests;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_ContextCullingRequests;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_RenderingCameraSettings;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_RenderingCameraIsSceneView;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_RenderingCameraWantsGPUOcclusionCulling;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_OcclusionCuller;
+
+	private static readonly IntPtr NativeFieldInfoPtr_m_IndirectCullingPass;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CameraPerformBatchCullingMarker;
+
+	private static readonly IntPtr NativeFieldInfoPtr_LightPerformBatchCullingMarker;
+
+	private static readonly IntPtr NativeFieldInfoPtr_PickingPerformBatchCullingMarker;
+
+	private static readonly IntPtr NativeFieldInfoPtr_SelectionOutlinePerformBatchCullingMarker;
+
+	private static readonly IntPtr NativeFieldInfoPtr_FilteringPerformBatchCullingMarker;
+
+	private static readonly IntPtr NativeFieldInfoPtr_UnknownPerformBatchCullingMarker;
+
+	private static readonly IntPtr NativeFieldInfoPtr_CullingRequestStaleThreshold;
+
+	private static readonly IntPtr NativeFieldInfoPtr_StaleAnimatedCrossFadeFrameThreshold;
+
 	public unsafe Il2CppReferenceArray<IndirectCullingRequest> m_CullingViewRequestPool
 	{
 		get

@@ -19,6 +19,24 @@ public sealed partial class CullingSystem : Il2CppSystem.Object
 {
 	public sealed partial class BuildDeterministicBatchCommands : Il2CppSystem.ValueType
 	{
+		private static readonly IntPtr NativeFieldInfoPtr_UsedDrawRangeCount;
+
+		private static readonly IntPtr NativeFieldInfoPtr_CullingViewOutput;
+
+		private static readonly IntPtr NativeFieldInfoPtr_DrawBatchRangeIndices;
+
+		private static readonly IntPtr NativeFieldInfoPtr_DrawRangeKeys;
+
+		private static readonly IntPtr NativeFieldInfoPtr_RangeCommandCounts;
+
+		private static readonly IntPtr NativeFieldInfoPtr_RangeCommandOffsets;
+
+		private static readonly IntPtr NativeFieldInfoPtr_RangeCommandWriteCursors;
+
+		private static readonly IntPtr NativeFieldInfoPtr_BatchCullingOutput;
+
+		private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0;
+
 		static BuildDeterministicBatchCommands()
 		{
 			Il2CppClassPointerStore<BuildDeterministicBatchCommands>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "BuildDeterministicBatchCommands");

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.Runtime;
@@ -26,6 +27,8 @@ namespace TeldaTra
         private static readonly nint NativeMethodInfoPtr_op_Implicit_Public_Static_DrawRangeIndex_Int32_0;
         private static readonly nint NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_DrawRangeIndex_DrawRangeIndex_0;
         private static readonly nint NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_DrawRangeIndex_DrawRangeIndex_0;
+        private static readonly nint NativeMethodInfoPtr_get_LodIndexStart_Public_get_Int32_0;
+        private static readonly nint NativeMethodInfoPtr_get_LodIndexEnd_Public_get_Int32_0;
 
         [FieldOffset(0)]
         public int m_Value;
@@ -47,6 +50,8 @@ namespace TeldaTra
             NativeMethodInfoPtr_op_Implicit_Public_Static_DrawRangeIndex_Int32_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665239);
             NativeMethodInfoPtr_op_Equality_Public_Static_Boolean_DrawRangeIndex_DrawRangeIndex_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665240);
             NativeMethodInfoPtr_op_Inequality_Public_Static_Boolean_DrawRangeIndex_DrawRangeIndex_0 = IL2CPP.GetIl2CppMethodByToken(classPtr, 100665241);
+            NativeMethodInfoPtr_get_LodIndexStart_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_LodIndexStart", "System.Int32");
+            NativeMethodInfoPtr_get_LodIndexEnd_Public_get_Int32_0 = IL2CPP.GetIl2CppMethod(classPtr, false, "get_LodIndexEnd", "System.Int32");
         }
 
         public static unsafe DrawRangeIndex None
@@ -58,6 +63,28 @@ namespace TeldaTra
                 nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_DrawRangeIndex_0, 0, null, out exception);
                 Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(DrawRangeIndex*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe int LodIndexStart
+        {
+            get
+            {
+                nint exception;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LodIndexStart_Public_get_Int32_0, (nint)Unsafe.AsPointer(ref this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
+            }
+        }
+
+        public unsafe int LodIndexEnd
+        {
+            get
+            {
+                nint exception;
+                nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_LodIndexEnd_Public_get_Int32_0, (nint)Unsafe.AsPointer(ref this), null, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
+                return *(int*)IL2CPP.il2cpp_object_unbox(result);
             }
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Common;
 using Il2CppInterop.Common.Attributes;
@@ -49,6 +50,17 @@ public struct DrawBinConfig
         NativeFieldInfoPtr_SupportsCrossFade = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DrawBinConfig>.NativeClassPtr, "SupportsCrossFade");
         NativeFieldInfoPtr_SupportsMotionCheck = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<DrawBinConfig>.NativeClassPtr, "SupportsMotionCheck");
         NativeMethodInfoPtr_get_VisibilityConfigCount_Public_get_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<DrawBinConfig>.NativeClassPtr, 100665177);
+    }
+
+    public unsafe int VisibilityConfigCount
+    {
+        get
+        {
+            IntPtr exc;
+            IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_VisibilityConfigCount_Public_get_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), null, out exc);
+            Il2CppException.RaiseExceptionIfNecessary(exc);
+            return *(int*)IL2CPP.il2cpp_object_unbox(result);
+        }
     }
 
     public unsafe static int StateBitCount

@@ -12,6 +12,104 @@ namespace TeldaTra
 {
     public sealed partial class CullingSystem : Il2CppSystem.Object
     {
+        private static readonly nint NativeFieldInfoPtr_m_InstanceManager;
+
+        private static readonly nint NativeFieldInfoPtr_m_CullingGrid;
+
+        private static readonly nint NativeFieldInfoPtr_m_DrawManager;
+
+        private static readonly nint NativeFieldInfoPtr_m_TemplateManager;
+
+        private static readonly nint NativeFieldInfoPtr_m_InstanceBuffer;
+
+        private static readonly nint NativeFieldInfoPtr_m_StreamingSphereManager;
+
+        private static readonly nint NativeFieldInfoPtr_m_OriginalCrossFadeDuration;
+
+        private static readonly nint NativeFieldInfoPtr_m_AnimatedCrossFadeViewMap;
+
+        private static readonly nint NativeFieldInfoPtr_m_AnimatedCrossFadeDatas;
+
+        private static readonly nint NativeFieldInfoPtr_m_RenderPipeline;
+
+        private static readonly nint NativeFieldInfoPtr_m_CachedAmbientProbe;
+
+        private static readonly nint NativeFieldInfoPtr_m_FrameIndex;
+
+        private static readonly nint NativeFieldInfoPtr_m_NextCullingViewRequestID;
+
+        private static readonly nint NativeMethodInfoPtr_BuildOcclusionDepth_Internal_Boolean_CommandBuffer_OccluderParameters_ReadOnlySpan_1_OccluderSubviewUpdate_0;
+
+        private static readonly nint NativeMethodInfoPtr_BuildOcclusionDepth_Internal_Boolean_RenderGraph_OccluderParameters_ReadOnlySpan_1_OccluderSubviewUpdate_0;
+
+        private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_CullingSystemSetup_BatchRendererGroup_InstanceContext_0;
+
+        private static readonly nint NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_BeginContextRendering_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_BeginCameraRendering_Public_Void_Camera_0;
+
+        private static readonly nint NativeMethodInfoPtr_EndCameraRendering_Public_Void_Camera_0;
+
+        private static readonly nint NativeMethodInfoPtr_EndContextRendering_Public_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_AllocateCullingRequest_Private_IndirectCullingRequest_byref_IndirectCullingRequestParameters_0;
+
+        private static readonly nint NativeMethodInfoPtr_CleanupStaleCullingRequests_Private_Void_0;
+
+        private static readonly nint NativeMethodInfoPtr_UpdateViewAnimatedCrossFadeData_Private_AnimatedCrossFadeData_IndirectCullingRequest_0;
+
+        private static readonly nint NativeMethodInfoPtr_CleanupStaleAnimatedCrossFadeData_Private_Void_0;
+
+        static CullingSystem()
+        {
+            Il2CppClassPointerStore<CullingSystem>.NativeClassPtr = IL2CPP.GetIl2CppClass("TeldaTra.dll", "TeldaTra", "CullingSystem");
+            IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr);
+            NativeFieldInfoPtr_m_CullingViewRequestPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_CullingViewRequestPool");
+            NativeFieldInfoPtr_m_ScratchBufferPool = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_ScratchBufferPool");
+            NativeFieldInfoPtr_m_QueuedCullingRequests = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_QueuedCullingRequests");
+            NativeFieldInfoPtr_m_ContextCullingRequests = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_ContextCullingRequests");
+            NativeFieldInfoPtr_m_RenderingCameraSettings = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_RenderingCameraSettings");
+            NativeFieldInfoPtr_m_RenderingCameraIsSceneView = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_RenderingCameraIsSceneView");
+            NativeFieldInfoPtr_m_RenderingCameraWantsGPUOcclusionCulling = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_RenderingCameraWantsGPUOcclusionCulling");
+            NativeFieldInfoPtr_m_OcclusionCuller = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_OcclusionCuller");
+            NativeFieldInfoPtr_m_IndirectCullingPass = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_IndirectCullingPass");
+            NativeFieldInfoPtr_CameraPerformBatchCullingMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "CameraPerformBatchCullingMarker");
+            NativeFieldInfoPtr_LightPerformBatchCullingMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "LightPerformBatchCullingMarker");
+            NativeFieldInfoPtr_PickingPerformBatchCullingMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "PickingPerformBatchCullingMarker");
+            NativeFieldInfoPtr_SelectionOutlinePerformBatchCullingMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "SelectionOutlinePerformBatchCullingMarker");
+            NativeFieldInfoPtr_FilteringPerformBatchCullingMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "FilteringPerformBatchCullingMarker");
+            NativeFieldInfoPtr_UnknownPerformBatchCullingMarker = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "UnknownPerformBatchCullingMarker");
+            NativeFieldInfoPtr_CullingRequestStaleThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "CullingRequestStaleThreshold");
+            NativeFieldInfoPtr_StaleAnimatedCrossFadeFrameThreshold = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "StaleAnimatedCrossFadeFrameThreshold");
+            NativeFieldInfoPtr_m_InstanceManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_InstanceManager");
+            NativeFieldInfoPtr_m_CullingGrid = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_CullingGrid");
+            NativeFieldInfoPtr_m_DrawManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_DrawManager");
+            NativeFieldInfoPtr_m_TemplateManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_TemplateManager");
+            NativeFieldInfoPtr_m_InstanceBuffer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_InstanceBuffer");
+            NativeFieldInfoPtr_m_StreamingSphereManager = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_StreamingSphereManager");
+            NativeFieldInfoPtr_m_OriginalCrossFadeDuration = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_OriginalCrossFadeDuration");
+            NativeFieldInfoPtr_m_AnimatedCrossFadeViewMap = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_AnimatedCrossFadeViewMap");
+            NativeFieldInfoPtr_m_AnimatedCrossFadeDatas = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_AnimatedCrossFadeDatas");
+            NativeFieldInfoPtr_m_RenderPipeline = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_RenderPipeline");
+            NativeFieldInfoPtr_m_CachedAmbientProbe = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_CachedAmbientProbe");
+            NativeFieldInfoPtr_m_FrameIndex = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_FrameIndex");
+            NativeFieldInfoPtr_m_NextCullingViewRequestID = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, "m_NextCullingViewRequestID");
+            NativeMethodInfoPtr_BuildOcclusionDepth_Internal_Boolean_CommandBuffer_OccluderParameters_ReadOnlySpan_1_OccluderSubviewUpdate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "BuildOcclusionDepth", "System.Boolean", "UnityEngine.Rendering.CommandBuffer", "TeldaTra.OccluderParameters", "System.ReadOnlySpan<UnityEngine.Rendering.OccluderSubviewUpdate>");
+            NativeMethodInfoPtr_BuildOcclusionDepth_Internal_Boolean_RenderGraph_OccluderParameters_ReadOnlySpan_1_OccluderSubviewUpdate_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "BuildOcclusionDepth", "System.Boolean", "UnityEngine.Rendering.RenderGraphModule.RenderGraph", "TeldaTra.OccluderParameters", "System.ReadOnlySpan<UnityEngine.Rendering.OccluderSubviewUpdate>");
+            NativeMethodInfoPtr__ctor_Public_Void_CullingSystemSetup_BatchRendererGroup_InstanceContext_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, ".ctor", "System.Void", "TeldaTra.CullingSystemSetup", "UnityEngine.Rendering.BatchRendererGroup", "TeldaTra.InstanceContext");
+            NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "Dispose", "System.Void");
+            NativeMethodInfoPtr_BeginContextRendering_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "BeginContextRendering", "System.Void");
+            NativeMethodInfoPtr_BeginCameraRendering_Public_Void_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "BeginCameraRendering", "System.Void", "UnityEngine.Camera");
+            NativeMethodInfoPtr_EndCameraRendering_Public_Void_Camera_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "EndCameraRendering", "System.Void", "UnityEngine.Camera");
+            NativeMethodInfoPtr_EndContextRendering_Public_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "EndContextRendering", "System.Void");
+            NativeMethodInfoPtr_AllocateCullingRequest_Private_IndirectCullingRequest_byref_IndirectCullingRequestParameters_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "AllocateCullingRequest", "TeldaTra.IndirectCullingRequest", "TeldaTra.IndirectCullingRequestParameters&");
+            NativeMethodInfoPtr_CleanupStaleCullingRequests_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "CleanupStaleCullingRequests", "System.Void");
+            NativeMethodInfoPtr_UpdateViewAnimatedCrossFadeData_Private_AnimatedCrossFadeData_IndirectCullingRequest_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "UpdateViewAnimatedCrossFadeData", "TeldaTra.AnimatedCrossFadeData", "TeldaTra.IndirectCullingRequest");
+            NativeMethodInfoPtr_CleanupStaleAnimatedCrossFadeData_Private_Void_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr, false, "CleanupStaleAnimatedCrossFadeData", "System.Void");
+        }
+
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413666, XrefRangeEnd = 413667, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public unsafe bool BuildOcclusionDepth(CommandBuffer cmd, OccluderParameters input, Il2CppSystem.ReadOnlySpan<OccluderSubviewUpdate> subviews)
@@ -149,8 +247,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_InstanceManager));
-                return new NativeDataReference<InstanceManager>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<InstanceManager>>.NativeClassPtr, field));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_InstanceManager));
+                return new NativeDataReference<InstanceManager>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<InstanceManager>>.NativeClassPtr, @field));
             }
         }
 
@@ -158,8 +256,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CullingGrid));
-                return new NativeDataReference<CullingGrid>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<CullingGrid>>.NativeClassPtr, field));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CullingGrid));
+                return new NativeDataReference<CullingGrid>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<CullingGrid>>.NativeClassPtr, @field));
             }
         }
 
@@ -167,8 +265,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_DrawManager));
-                return new NativeDataReference<DrawManager>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<DrawManager>>.NativeClassPtr, field));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_DrawManager));
+                return new NativeDataReference<DrawManager>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<DrawManager>>.NativeClassPtr, @field));
             }
         }
 
@@ -176,8 +274,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TemplateManager));
-                return new NativeDataReference<TemplateManager>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<TemplateManager>>.NativeClassPtr, field));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_TemplateManager));
+                return new NativeDataReference<TemplateManager>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<TemplateManager>>.NativeClassPtr, @field));
             }
         }
 
@@ -185,8 +283,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_InstanceBuffer));
-                return new NativeDataReference<InstanceBuffer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<InstanceBuffer>>.NativeClassPtr, field));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_InstanceBuffer));
+                return new NativeDataReference<InstanceBuffer>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<InstanceBuffer>>.NativeClassPtr, @field));
             }
         }
 
@@ -194,8 +292,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_StreamingSphereManager));
-                return new NativeDataReference<StreamingSphereManager>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<StreamingSphereManager>>.NativeClassPtr, field));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_StreamingSphereManager));
+                return new NativeDataReference<StreamingSphereManager>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeDataReference<StreamingSphereManager>>.NativeClassPtr, @field));
             }
         }
 
@@ -203,8 +301,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_OriginalCrossFadeDuration));
-                return *(float*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_OriginalCrossFadeDuration));
+                return *(float*)@field;
             }
             set
             {
@@ -216,8 +314,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AnimatedCrossFadeViewMap));
-                return new NativeHashMap<int, int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeHashMap<int, int>>.NativeClassPtr, field));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AnimatedCrossFadeViewMap));
+                return new NativeHashMap<int, int>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeHashMap<int, int>>.NativeClassPtr, @field));
             }
         }
 
@@ -225,8 +323,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AnimatedCrossFadeDatas));
-                return new UnsafeList<AnimatedCrossFadeData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeList<AnimatedCrossFadeData>>.NativeClassPtr, field));
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AnimatedCrossFadeDatas));
+                return new UnsafeList<AnimatedCrossFadeData>(IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<UnsafeList<AnimatedCrossFadeData>>.NativeClassPtr, @field));
             }
         }
 
@@ -234,8 +332,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_RenderPipeline));
-                nint pipeline = *(nint*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_RenderPipeline));
+                nint pipeline = *(nint*)@field;
                 return pipeline == 0 ? null : Il2CppObjectPool.Get<FloraRenderPipeline>(pipeline);
             }
             set
@@ -249,8 +347,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CachedAmbientProbe));
-                return *(SphericalHarmonicsL2*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_CachedAmbientProbe));
+                return *(SphericalHarmonicsL2*)@field;
             }
             set
             {
@@ -262,8 +360,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FrameIndex));
-                return *(int*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_FrameIndex));
+                return *(int*)@field;
             }
             set
             {
@@ -275,8 +373,8 @@ namespace TeldaTra
         {
             get
             {
-                nint field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_NextCullingViewRequestID));
-                return *(int*)field;
+                nint @field = (nint)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_NextCullingViewRequestID));
+                return *(int*)@field;
             }
             set
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Il2CppInterop.Runtime;
 using Il2CppInterop.Runtime.InteropTypes;
@@ -219,6 +220,30 @@ public struct NativeBitSet
 		NativeMethodInfoPtr_System_Collections_Generic_IEnumerable_System_Int32__GetEnumerator_Private_Virtual_Final_New_IEnumerator_1_Int32_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeBitSet>.NativeClassPtr, 100663453);
 		NativeMethodInfoPtr_CheckRead_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeBitSet>.NativeClassPtr, 100663454);
 		NativeMethodInfoPtr_CheckWrite_Private_Void_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<NativeBitSet>.NativeClassPtr, 100663455);
+	}
+
+	public unsafe int MaxLength
+	{
+		get
+		{
+			IntPtr exc;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_MaxLength_Public_get_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), null, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(int*)IL2CPP.il2cpp_object_unbox(result);
+		}
+	}
+
+	public unsafe bool this[int index]
+	{
+		get
+		{
+			IntPtr* args = stackalloc IntPtr[1];
+			*args = (IntPtr)(&index);
+			IntPtr exc;
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Item_Public_get_Boolean_Int32_0, (IntPtr)Unsafe.AsPointer(ref this), (void**)args, out exc);
+			Il2CppException.RaiseExceptionIfNecessary(exc);
+			return *(bool*)IL2CPP.il2cpp_object_unbox(result);
+		}
 	}
 
 	private sealed class MethodInfoStoreGeneric_ToArray_Public_NativeArray_1_T_AllocatorHandle_0<T>

@@ -13,7 +13,7 @@ namespace TeldaTra
         [StructLayout(LayoutKind.Sequential)]
         public partial struct ComputeOutputOffsetsAndCounts : IJob
         {
-            [ReadOnly] public BinConfig BinConfig;
+            [ReadOnly] public DrawBinConfig BinConfig;
             [ReadOnly] public NativeBitSet Templates;
 
             [ReadOnly] public NativeArray<DrawVisibilityMask>  TemplateVisibility;
@@ -39,12 +39,12 @@ namespace TeldaTra
             public void Execute()
             {
                 OutputCounts[0] = 0;
-                for (var t = 0; t < Templates.Length; t++)
+                for (var t = 0; t < Templates.MaxLength; t++)
                 {
-                    if (!Templates.IsSet(t))
+                    if (!Templates[t])
                         continue;
 
-                    if (TemplateVisibility[t] == DrawVisibilityMask.Invisible)
+                    if (TemplateVisibility[t].packed == DrawVisibilityMask.None.packed)
                         continue;
 
                     if (TemplateStateMask[t] != (byte)DrawCommandFlags.None)
@@ -55,7 +55,7 @@ namespace TeldaTra
                     TemplateVisibleInstanceOffsets[t]     = OutputCounts[2];
 
                     OutputCounts[0] += TemplateVisibleChunks[t];
-                    OutputCounts[1] += TemplateDrawCommandCounts[t] * BinConfig.NumJobs;
+                    OutputCounts[1] += TemplateDrawCommandCounts[t] * BinConfig.VisibilityConfigCount;
                     OutputCounts[2] += TemplateVisibleChunks[t];
 
 
@@ -75,7 +75,7 @@ namespace TeldaTra
 
                     RangeCommandOffsets[5 * t + 5] = OutputCounts[3] - TemplateDrawChunkOffsets[t];
 
-                    InputCounts[0] += TemplateDrawCommandCounts[t] * BinConfig.NumJobs;
+                    InputCounts[0] += TemplateDrawCommandCounts[t] * BinConfig.VisibilityConfigCount;
                     InputCounts[1] += TemplateVisibleChunks[t];
                 }
 
@@ -119,17 +119,17 @@ namespace TeldaTra
                 var range = DrawBatchRangeIndices[0];
                 for (int templateID = range.LodIndexStart; templateID < range.LodIndexEnd; ++templateID)
                 {
-                    if (!Templates.IsSet(templateID))
+                    if (!Templates[templateID])
                         continue;
 
                     int drawCommandCount = 0;
 
-                    if (TemplateVisibility[templateID] != DrawVisibilityMask.Invisible)
+                    if (TemplateVisibility[templateID].packed != DrawVisibilityMask.None.packed)
                     {
                         for (var lod = 0; lod < 8; ++lod)
                         {
                             var candidateDrawBatchIndex = TemplateDrawIndicesPerLod[templateID * 8 + lod, range];
-                            DrawBatch candidateDrawBatch = DrawBatches[candidateDrawBatchIndex];
+                            DrawBatch candidateDrawBatch = DrawBatches[candidateDrawBatchIndex.m_Value];
 
                             var visibleCount = candidateDrawBatch.InstanceCount * candidateDrawBatch.SplitCount;
                             TemplateVisibleInstances[templateID] = math.select(TemplateVisibleInstances[templateID], visibleCount, visibleCount > 0);
@@ -179,7 +179,7 @@ namespace TeldaTra
                 for (var iChunk = 0; iChunk < OrderedVisibleChunks.Length; ++iChunk)
                 {
                     var archetypeIndex = ChunkArchetypes[iChunk];
-                    var templateID = (int)archetypeIndex.Value;
+                    var templateID = (int)archetypeIndex.Index;
 
                     OrderedVisibleChunkLightmapPartitions[iChunk] = partitionBegin;
 

@@ -148,7 +148,7 @@ namespace TeldaTra
                 get
                 {
                     nint num;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9, &num);
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_Instance, &num);
                     nint num2 = num;
                     __c result;
                     if (num2 == 0) result = null;
@@ -157,7 +157,7 @@ namespace TeldaTra
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr_Instance, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -166,7 +166,7 @@ namespace TeldaTra
                 get
                 {
                     nint num;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__24_0, &num);
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_BuildOcclusionDepthDelegate, &num);
                     nint num2 = num;
                     BaseRenderFunc<UpdateOccludersPassData, ComputeGraphContext> result;
                     if (num2 == 0) result = null;
@@ -175,7 +175,7 @@ namespace TeldaTra
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__24_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr_BuildOcclusionDepthDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -184,7 +184,7 @@ namespace TeldaTra
                 get
                 {
                     nint num;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__27_0, &num);
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_OcclusionTestOverlaySetupDelegate, &num);
                     nint num2 = num;
                     BaseRenderFunc<OcclusionTestOverlaySetupPassData, ComputeGraphContext> result;
                     if (num2 == 0) result = null;
@@ -193,7 +193,7 @@ namespace TeldaTra
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__27_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr_OcclusionTestOverlaySetupDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -202,7 +202,7 @@ namespace TeldaTra
                 get
                 {
                     nint num;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__27_1, &num);
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_OcclusionTestOverlayDelegate, &num);
                     nint num2 = num;
                     BaseRenderFunc<OcclusionTestOverlayPassData, RasterGraphContext> result;
                     if (num2 == 0) result = null;
@@ -211,7 +211,7 @@ namespace TeldaTra
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__27_1, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr_OcclusionTestOverlayDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -220,7 +220,7 @@ namespace TeldaTra
                 get
                 {
                     nint num;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__29_0, &num);
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_OcclusionDepthOverlayDelegate, &num);
                     nint num2 = num;
                     BaseRenderFunc<OcclusionOverlayPassData, RasterGraphContext> result;
                     if (num2 == 0) result = null;
@@ -229,7 +229,7 @@ namespace TeldaTra
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__29_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr_OcclusionDepthOverlayDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
 
@@ -238,7 +238,7 @@ namespace TeldaTra
                 get
                 {
                     nint num;
-                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__70_0, &num);
+                    IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_DispatchCullingRequestDelegate, &num);
                     nint num2 = num;
                     BaseRenderFunc<DispatchIndirectCullingPassData, ComputeGraphContext> result;
                     if (num2 == 0) result = null;
@@ -247,7 +247,7 @@ namespace TeldaTra
                 }
                 set
                 {
-                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr___9__70_0, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
+                    IL2CPP.il2cpp_field_static_set_value(__c.NativeFieldInfoPtr_DispatchCullingRequestDelegate, (void*)IL2CPP.Il2CppObjectBaseToPtr(value));
                 }
             }
             [CallerCount(0)]
@@ -259,7 +259,7 @@ namespace TeldaTra
                 void** ptr = stackalloc void*[2];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
                 *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__BuildOcclusionDepth_b__24_0_Internal_Void_UpdateOccludersPassData_ComputeGraphContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr_BuildOcclusionDepthLambda, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -271,7 +271,7 @@ namespace TeldaTra
                 void** ptr = stackalloc void*[2];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
                 *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(ctx);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__RenderOcclusionDebugTestOverlay_b__27_0_Internal_Void_OcclusionTestOverlaySetupPassData_ComputeGraphContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr_OcclusionTestOverlaySetupLambda, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -283,7 +283,7 @@ namespace TeldaTra
                 void** ptr = stackalloc void*[2];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
                 *(ptr + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__RenderOcclusionDebugTestOverlay_b__27_1_Internal_Void_OcclusionTestOverlayPassData_RasterGraphContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr_OcclusionTestOverlayLambda, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -295,7 +295,7 @@ namespace TeldaTra
                 void** ptr = stackalloc void*[2];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
                 *(ptr + 1) = (void*)IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(ctx));
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__RenderOcclusionDebugDepthOverlay_b__29_0_Internal_Void_OcclusionOverlayPassData_RasterGraphContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr_OcclusionDepthOverlayLambda, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
             [CallerCount(0)]
@@ -307,7 +307,7 @@ namespace TeldaTra
                 void** ptr = stackalloc void*[2];
                 *ptr = (void*)IL2CPP.Il2CppObjectBaseToPtr(data);
                 *(ptr + 1) = (void*)IL2CPP.Il2CppObjectBaseToPtr(context);
-                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr__DispatchCullingRequest_b__70_0_Internal_Void_DispatchIndirectCullingPassData_ComputeGraphContext_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
+                IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(__c.NativeMethodInfoPtr_DispatchCullingRequestLambda, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exc);
                 Il2CppException.RaiseExceptionIfNecessary(exc);
             }
 

@@ -108,6 +108,22 @@ namespace TeldaTra
             }
         }
 
+        public unsafe T this[int index, DrawRangeIndex range]
+        {
+            [Il2CppInterop.Common.Attributes.CallerCountAttribute(0)]
+            get
+            {
+                Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+                nint exception;
+                nint* args = stackalloc nint[2];
+                args[0] = (nint)(&index);
+                args[1] = (nint)(&range.m_Value);
+                nint result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeBufferArray<T>.NativeMethodInfoPtr_get_Item_Public_get_T_Int32_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)args, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
+                return Il2CppInterop.Runtime.IL2CPP.PointerToValueGeneric<T>(result, false, true);
+            }
+        }
+
         #endregion
 
         #region Public Methods (From NativeBufferArray<T>)
