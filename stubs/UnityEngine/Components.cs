@@ -25,13 +25,6 @@ namespace UnityEngine
         }
     }
 
-    public sealed class Mesh : Object
-    {
-        public Mesh(IntPtr pointer) : base(pointer)
-        {
-        }
-    }
-
     public class Texture : Object
     {
         public Texture(IntPtr pointer) : base(pointer)
@@ -113,9 +106,4 @@ namespace UnityEngine
         ForceNoMotion = 2
     }
 
-    public enum Space
-    {
-        World = 0,
-        Self = 1
-    }
 }

@@ -75,9 +75,6 @@ namespace Unity.Mathematics
 
         public static float4 operator *(float4 a, float b) => new float4(a.x * b, a.y * b, a.z * b, a.w * b);
 
-        public static implicit operator float4(Vector4 v) => new float4(v.x, v.y, v.z, v.w);
-
-        public static implicit operator Vector4(float4 v) => new Vector4 { x = v.x, y = v.y, z = v.z, w = v.w };
 
         public override string ToString() => $"float4({x}f, {y}f, {z}f, {w}f)";
     }
@@ -103,15 +100,6 @@ namespace Unity.Mathematics
     public struct quaternion
     {
         public float4 value;
-
-        public quaternion(float x, float y, float z, float w)
-        {
-            value = new float4(x, y, z, w);
-        }
-
-        public static implicit operator quaternion(Quaternion q) => new quaternion(q.x, q.y, q.z, q.w);
-
-        public static implicit operator Quaternion(quaternion q) => new Quaternion { x = q.value.x, y = q.value.y, z = q.value.z, w = q.value.w };
 
         public override string ToString() => $"quaternion({value.x}f, {value.y}f, {value.z}f, {value.w}f)";
     }
