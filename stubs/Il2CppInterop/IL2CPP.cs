@@ -127,22 +127,20 @@ namespace Il2CppInterop.Runtime
 
         public static void il2cpp_field_static_get_value(IntPtr field, void* value)
         {
-            Il2CppRuntime.FieldInfo info = Il2CppRuntime.FieldOf(field, "il2cpp_field_static_get_value");
-            (int size, bool _) = Il2CppRuntime.StaticShape(info);
-            Buffer.MemoryCopy((void*)info.StaticData, value, size, size);
+            Il2CppRuntime.FieldInfo info = Il2CppRuntime.StaticField(field, "il2cpp_field_static_get_value");
+            Buffer.MemoryCopy((void*)info.StaticData, value, info.StaticSize, info.StaticSize);
         }
 
         public static void il2cpp_field_static_set_value(IntPtr field, void* value)
         {
-            Il2CppRuntime.FieldInfo info = Il2CppRuntime.FieldOf(field, "il2cpp_field_static_set_value");
-            (int size, bool reference) = Il2CppRuntime.StaticShape(info);
-            if (reference)
+            Il2CppRuntime.FieldInfo info = Il2CppRuntime.StaticField(field, "il2cpp_field_static_set_value");
+            if (info.StaticReference)
             {
                 *(IntPtr*)info.StaticData = (IntPtr)value;
             }
             else
             {
-                Buffer.MemoryCopy(value, (void*)info.StaticData, size, size);
+                Buffer.MemoryCopy(value, (void*)info.StaticData, info.StaticSize, info.StaticSize);
             }
         }
 

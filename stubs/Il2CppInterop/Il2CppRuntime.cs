@@ -47,6 +47,8 @@ namespace Il2CppInterop.Runtime
             public string Name;
             public uint Offset;
             public IntPtr StaticData;
+            public int StaticSize;
+            public bool StaticReference;
         }
 
         internal sealed class MethodInfo
@@ -261,10 +263,6 @@ namespace Il2CppInterop.Runtime
                 {
                     throw new InvalidOperationException($"IL2CPP stand-in: {call} was given 0x{field:x}, which is no field handle.");
                 }
-                if (info.StaticData == IntPtr.Zero)
-                {
-                    info.StaticData = Alloc(DefaultObjectSize);
-                }
                 return info;
             }
         }
@@ -366,15 +364,24 @@ namespace Il2CppInterop.Runtime
 
         internal static string ExceptionMessage(IntPtr exc) => IL2CPP.Il2CppStringToManaged(*(IntPtr*)(exc + HeaderSize));
 
-        /// <summary>How a static field's value crosses: its size, and whether it is an object reference.</summary>
-        internal static (int size, bool reference) StaticShape(FieldInfo field)
+        /// <summary>A static field with its storage, and how its value crosses (its size, and whether it is an object reference), found once.</summary>
+        internal static FieldInfo StaticField(IntPtr field, string call)
         {
-            PropertyInfo property = field.Owner.ManagedType == null ? null : PropertyOf(field.Owner.ManagedType, field.Name, BindingFlags.Static);
-            if (property == null)
+            FieldInfo info = FieldOf(field, call);
+            lock (Gate)
             {
-                throw new InvalidOperationException($"IL2CPP stand-in: the static field {field.Owner.Name}.{field.Name} has no proxy property to tell its type.");
+                if (info.StaticData == IntPtr.Zero)
+                {
+                    PropertyInfo property = info.Owner.ManagedType == null ? null : PropertyOf(info.Owner.ManagedType, info.Name, BindingFlags.Static);
+                    if (property == null)
+                    {
+                        throw new InvalidOperationException($"IL2CPP stand-in: the static field {info.Owner.Name}.{info.Name} has no proxy property to tell its type.");
+                    }
+                    (info.StaticSize, info.StaticReference) = Shape(property.PropertyType);
+                    info.StaticData = Alloc(info.StaticSize);
+                }
+                return info;
             }
-            return Shape(property.PropertyType);
         }
     }
 }
