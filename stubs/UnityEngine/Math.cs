@@ -1,4 +1,4 @@
-// Stand-in for UnityEngine's blittable value types: vectors, Bounds, Plane, Rect, Color, Matrix4x4, EntityId...
+// Stand-in for UnityEngine's blittable value types: vectors, Bounds, Plane, Rect, Color, EntityId...
 // Plain sequential structs laid out as the proxies' pointer reads and field offsets assume; members as src uses them.
 using System;
 
@@ -40,14 +40,6 @@ namespace UnityEngine
             this.y = y;
             this.z = z;
         }
-    }
-
-    public struct Matrix4x4
-    {
-        public float m00, m10, m20, m30;
-        public float m01, m11, m21, m31;
-        public float m02, m12, m22, m32;
-        public float m03, m13, m23, m33;
     }
 
     public struct Bounds

@@ -1,5 +1,5 @@
 // Stand-in for Unity.Mathematics' vector types that src/ names (float3, float4, int4, quaternion): plain
-// sequential structs with the arithmetic and the UnityEngine conversions the callers apply.
+// sequential structs with the arithmetic and the UnityEngine.Vector3 conversions the callers apply.
 using UnityEngine;
 
 #pragma warning disable CS8981 // Unity names these types in lower case
@@ -23,19 +23,11 @@ namespace Unity.Mathematics
 
         public static float3 operator -(float3 a, float3 b) => new float3(a.x - b.x, a.y - b.y, a.z - b.z);
 
-        public static float3 operator -(float3 a) => new float3(-a.x, -a.y, -a.z);
-
         public static float3 operator *(float3 a, float b) => new float3(a.x * b, a.y * b, a.z * b);
-
-        public static float3 operator *(float a, float3 b) => b * a;
-
-        public static float3 operator /(float3 a, float b) => new float3(a.x / b, a.y / b, a.z / b);
 
         public static implicit operator float3(Vector3 v) => new float3(v.x, v.y, v.z);
 
         public static implicit operator Vector3(float3 v) => new Vector3 { x = v.x, y = v.y, z = v.z };
-
-        public override string ToString() => $"float3({x}f, {y}f, {z}f)";
     }
 
     public struct float4
@@ -68,15 +60,6 @@ namespace Unity.Mathematics
         {
             get => index switch { 0 => x, 1 => y, 2 => z, 3 => w, _ => throw new System.IndexOutOfRangeException() };
         }
-
-        public static float4 operator +(float4 a, float4 b) => new float4(a.x + b.x, a.y + b.y, a.z + b.z, a.w + b.w);
-
-        public static float4 operator -(float4 a, float4 b) => new float4(a.x - b.x, a.y - b.y, a.z - b.z, a.w - b.w);
-
-        public static float4 operator *(float4 a, float b) => new float4(a.x * b, a.y * b, a.z * b, a.w * b);
-
-
-        public override string ToString() => $"float4({x}f, {y}f, {z}f, {w}f)";
     }
 
     public struct int4
@@ -85,22 +68,10 @@ namespace Unity.Mathematics
         public int y;
         public int z;
         public int w;
-
-        public int4(int x, int y, int z, int w)
-        {
-            this.x = x;
-            this.y = y;
-            this.z = z;
-            this.w = w;
-        }
-
-        public override string ToString() => $"int4({x}, {y}, {z}, {w})";
     }
 
     public struct quaternion
     {
         public float4 value;
-
-        public override string ToString() => $"quaternion({value.x}f, {value.y}f, {value.z}f, {value.w}f)";
     }
 }

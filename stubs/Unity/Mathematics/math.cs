@@ -10,10 +10,6 @@ namespace Unity.Mathematics
     {
         public static int select(int falseValue, int trueValue, bool test) => test ? trueValue : falseValue;
 
-        public static uint select(uint falseValue, uint trueValue, bool test) => test ? trueValue : falseValue;
-
-        public static float select(float falseValue, float trueValue, bool test) => test ? trueValue : falseValue;
-
         public static float dot(float3 a, float3 b) => a.x * b.x + a.y * b.y + a.z * b.z;
 
         public static float length(float3 v) => MathF.Sqrt(dot(v, v));
