@@ -82,7 +82,9 @@ namespace TeldaTra
         [BurstMonoInteropMethod(MakePublic = true)]
         public FixedString64Bytes ToFixedString()
         {
-            return new FixedString64Bytes(ToString());
+            var fixedString = new FixedString64Bytes();
+            fixedString.CopyFromTruncated(ToString());
+            return fixedString;
         }
     }
 }

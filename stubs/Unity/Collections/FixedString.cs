@@ -1,4 +1,4 @@
-// Stand-in for Unity.Collections.FixedString64Bytes: a 64-byte struct holding a UTF-8 length and bytes, built
+// Stand-in for Unity.Collections.FixedString64Bytes: a 64-byte struct holding a UTF-8 length and bytes, copied
 // from a string (cut to what fits) and read back by ToString, as EntityObjectRef.ToFixedString uses it.
 using System;
 using System.Text;
@@ -12,9 +12,8 @@ namespace Unity.Collections
         private ushort utf8LengthInBytes;
         private fixed byte bytes[62];
 
-        public FixedString64Bytes(string source)
+        public void CopyFromTruncated(string source)
         {
-            utf8LengthInBytes = 0;
             byte[] utf8 = Encoding.UTF8.GetBytes(source ?? string.Empty);
             int length = Math.Min(utf8.Length, Capacity);
             while (length > 0 && length < utf8.Length && (utf8[length] & 0xC0) == 0x80)
