@@ -93,6 +93,7 @@ public static class NativeListExtensions
 	public unsafe static NativeArray<T> TransferOwnershipToNativeArray<T>(this NativeList<T> list) where T : new()
 	{
 		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)list);
+		intPtr = IL2CPP.il2cpp_object_unbox(intPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = intPtr;
 		IntPtr exception = default(IntPtr);

@@ -78,6 +78,12 @@ namespace TeldaTra.Tests
             new NativeDataReference<int>(data);
             Assert.Equal(IL2CPP.il2cpp_object_unbox(data.Pointer), passed);
 
+            NativeList<int> list = new NativeList<int>(NewObject<NativeList<int>>());
+            Type transferStore = typeof(NativeListExtensions).GetNestedType("MethodInfoStoreGeneric_TransferOwnershipToNativeArray_Public_Static_NativeArray_1_T_byref_NativeList_1_T_0`1", BindingFlags.NonPublic).MakeGenericType(typeof(int));
+            Il2CppRuntime.SetMethodBody((IntPtr)transferStore.GetField("Pointer", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), (obj, args) => { passed = (IntPtr)args[0]; return NewObject<NativeArray<int>>(); });
+            list.TransferOwnershipToNativeArray();
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(list.Pointer), passed);
+
             Il2CppRuntime.SetMethodBody(Method<NativeScatterList<int>>(100663566), (obj, args) => BoxInt(3));
             Il2CppRuntime.SetMethodBody(Method<ParallelBitArray>(100663581), (obj, args) => BoxInt(64));
             Assert.Equal(3, new NativeScatterList<int>().Length);
