@@ -14,6 +14,6 @@ namespace TeldaTra
     {
         [FieldOffset(0)] public float4x4 Value;
 
-        public static FloraLocalToWorld Identity;
+        public static FloraLocalToWorld Identity = new FloraLocalToWorld { Value = float4x4.identity };
     } 
 }
