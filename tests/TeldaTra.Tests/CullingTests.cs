@@ -208,5 +208,18 @@ namespace TeldaTra.Tests
             Assert.Throws<Il2CppException>(() => ((IDisposable)system).Dispose());
             Assert.Equal(system.Pointer, disposed);
         }
+
+        [Fact]
+        public void AllocateCullingRequestHandsTheNativeMethodTheParametersData()
+        {
+            CullingSystem system = new CullingSystem(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<CullingSystem>.NativeClassPtr));
+            IndirectCullingRequestParameters parameters = new IndirectCullingRequestParameters();
+            IndirectCullingRequest request = new IndirectCullingRequest(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<IndirectCullingRequest>.NativeClassPtr));
+            IntPtr passed = IntPtr.Zero;
+            Il2CppRuntime.SetMethodBody(Pointer<CullingSystem>("NativeMethodInfoPtr_AllocateCullingRequest_Private_IndirectCullingRequest_byref_IndirectCullingRequestParameters_0"), (obj, args) => { passed = (IntPtr)args[0]; return request.Pointer; });
+
+            Assert.Same(request, system.AllocateCullingRequest(ref parameters));
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(parameters.Pointer), passed);
+        }
     }
 }

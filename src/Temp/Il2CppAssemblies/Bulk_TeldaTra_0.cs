@@ -205,7 +205,7 @@ namespace TeldaTra
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
             nint* args = stackalloc nint[1];
-            args[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters);
+            args[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(parameters));
             nint result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AllocateCullingRequest_Private_IndirectCullingRequest_byref_IndirectCullingRequestParameters_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out nint exception);
             Il2CppException.RaiseExceptionIfNecessary(exception);
             return result == 0 ? null : Il2CppObjectPool.Get<IndirectCullingRequest>(result);
