@@ -91,7 +91,7 @@ namespace TeldaTra.Tests
             Assert.Equal(new byte[] { 7, 0, 7 }, Values(job.TemplateStateMask));
             Assert.Equal(new byte[] { 0x11, 0, 0x11 }, Values(job.TemplateEmittedStateFlags));
             Assert.Equal(new[] { 1, 0, 0, 0, 0, 0, 0, 0, 0, 0, 1, 0, 0, 0, 0 }, Values(job.TemplateLightmapPartitionCounts));
-            Assert.Equal(new[] { 0, 0, 1 }, Values(job.TemplateDrawCommandCounts));
+            Assert.Equal(new[] { 1, 0, 1 }, Values(job.TemplateDrawCommandCounts));
             Assert.Equal(new[] { 0, 0, 0, 0, 5, 1 }, Values(job.RangeCommandCounts));
         }
 
@@ -104,7 +104,7 @@ namespace TeldaTra.Tests
 
             Assert.Equal(new[] { 8, 0, 8 }, Values(job.TemplateVisibleInstances));
             Assert.Equal(new byte[] { 7, 0, 7 }, Values(job.TemplateStateMask));
-            Assert.Equal(new[] { 0, 1, 1 }, Values(job.TemplateDrawCommandCounts));
+            Assert.Equal(new[] { 1, 0, 1 }, Values(job.TemplateDrawCommandCounts));
             Assert.Equal(new[] { 0, 0, 5, 1, 5, 1 }, Values(job.RangeCommandCounts));
         }
 

@@ -154,7 +154,7 @@ namespace TeldaTra
                     RangeCommandCounts[templateID * 2 + 1]          = runningOffsetInstanceRangeCommandCounts;
                     runningOffsetInstanceRangeCommandCounts                       += (drawCommandCount * drawCommandCount);
 
-                    TemplateDrawCommandCounts[templateID] = runningOffsetDrawCommandCounts;
+                    TemplateDrawCommandCounts[templateID] = drawCommandCount;
                     runningOffsetDrawCommandCounts        += drawCommandCount;
                 }
             }
