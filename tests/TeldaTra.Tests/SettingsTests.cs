@@ -155,7 +155,7 @@ namespace TeldaTra.Tests
             Il2CppRuntime.SetMethodBody(IL2CPP.GetIl2CppMethod(klass, false, "IsCreated", "System.Boolean", "UnityEngine.Rendering.BatchCullingContext&"), (obj, args) => { passed = (IntPtr)args[0]; return Box(true); });
 
             Assert.True(context.IsCreated());
-            Assert.Equal(context.Pointer, passed);
+            Assert.Equal(IL2CPP.il2cpp_object_unbox(context.Pointer), passed);
         }
     }
 }

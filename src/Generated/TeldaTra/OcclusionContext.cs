@@ -486,7 +486,7 @@ public sealed class OcclusionContext : Il2CppSystem.ValueType
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr exc = default(IntPtr);
 		IntPtr* ptr = stackalloc IntPtr[1];
-		ptr[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(occluderParams);
+		ptr[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(occluderParams));
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_PrepareOccluders_Public_Void_byref_OccluderParameters_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)ptr, out exc);
 		Il2CppException.RaiseExceptionIfNecessary(exc);
 	}

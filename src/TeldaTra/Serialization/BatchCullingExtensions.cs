@@ -21,7 +21,7 @@ public static class BatchCullingExtensions
 	{
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(BatchCullingExtensions.NativeMethodInfoPtr_IsCreated_Public_Static_Boolean_byref_BatchCullingContext_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*)IL2CPP.il2cpp_object_unbox(result);
@@ -32,7 +32,7 @@ public static class BatchCullingExtensions
 	{
 		IntPtr exception;
 		IntPtr* args = stackalloc IntPtr[1];
-		*args = IL2CPP.Il2CppObjectBaseToPtrNotNull(context);
+		*args = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(context));
 		IntPtr result = IL2CPP.il2cpp_runtime_invoke(BatchCullingExtensions.NativeMethodInfoPtr_Dispose_Public_Static_Void_byref_BatchCullingContext_0, IntPtr.Zero, (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}

@@ -210,7 +210,7 @@ namespace TeldaTra
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
                     IntPtr ptr;
                     IntPtr* ptr2 = stackalloc IntPtr[2];
-                    ptr2[0] = IL2CPP.Il2CppObjectBaseToPtrNotNull(instances);
+                    ptr2[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(instances));
                     ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
                     IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_NativeArray_1_TreeInstance_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
                     Il2CppException.RaiseExceptionIfNecessary(ptr);
