@@ -7,7 +7,7 @@ using Xunit;
 
 namespace TeldaTra.Tests
 {
-    /// <summary>The culling layout jobs on small arrays, and CullingSystem's proxies joined to the runtime (issue 5).</summary>
+    /// <summary>The culling layout jobs on small arrays, and CullingSystem's proxies joined to the runtime.</summary>
     public unsafe class CullingTests
     {
         private static IntPtr Pointer<T>(string name) => (IntPtr)typeof(T).GetField(name, BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace TeldaTra.Tests
 {
-    /// <summary>Render settings, pipeline, system settings, occlusion and bounds joined to the runtime (issue 10).</summary>
+    /// <summary>Render settings, pipeline, system settings, occlusion and bounds joined to the runtime.</summary>
     public unsafe class SettingsTests
     {
         private static IntPtr Method<T>(int token) => IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<T>.NativeClassPtr, token);
