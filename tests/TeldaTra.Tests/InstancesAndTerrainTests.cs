@@ -80,9 +80,9 @@ namespace TeldaTra.Tests
         [Fact]
         public void SpatialHashDelegateInvokesItsResolvedMethodWithItsArguments()
         {
-            var callback = New<FloraSpatialHashAccess.MulticastDelegateNInternalSealedVoObObVoInhaObIn0>();
+            var callback = New<FloraSpatialHashAccess.FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate>();
             Il2CppSystem.IAsyncResult result = New<Il2CppSystem.IAsyncResult>();
-            IntPtr method = (IntPtr)typeof(FloraSpatialHashAccess.MulticastDelegateNInternalSealedVoObObVoInhaObIn0)
+            IntPtr method = (IntPtr)typeof(FloraSpatialHashAccess.FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate)
                 .GetField("NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             IntPtr receiver = IntPtr.Zero, argument = IntPtr.Zero;
             Il2CppRuntime.SetMethodBody(method, (obj, args) =>
@@ -102,11 +102,11 @@ namespace TeldaTra.Tests
         [Fact]
         public void SpatialHashDirectCallRaisesTheExceptionTheRuntimeReports()
         {
-            IntPtr method = (IntPtr)typeof(FloraSpatialHashAccess.ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4)
+            IntPtr method = (IntPtr)typeof(FloraSpatialHashAccess.FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall)
                 .GetField("NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0", BindingFlags.Static | BindingFlags.NonPublic).GetValue(null);
             Il2CppRuntime.SetMethodBody(method, (obj, args) => throw new InvalidOperationException("no burst function"));
 
-            Assert.Throws<Il2CppException>(() => FloraSpatialHashAccess.ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4.GetFunctionPointer());
+            Assert.Throws<Il2CppException>(() => FloraSpatialHashAccess.FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall.GetFunctionPointer());
         }
 
         [Fact]

@@ -20,7 +20,7 @@ namespace TeldaTra;
 public sealed class FloraInstanceContainer : MonoBehaviour
 {
 	[ObfuscatedName("TeldaTra.FloraInstanceContainer+TransformInstancesWithBurst_000007E4$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoIninObIn0 : Il2CppSystem.MulticastDelegate
+	public sealed class TransformInstancesWithBurst_000007E4_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -30,13 +30,13 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoIninObIn0()
+		static TransformInstancesWithBurst_000007E4_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E4$PostfixBurstDelegate");
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn0>.NativeClassPtr, 100665621u);
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_FloraInstanceTransform_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn0>.NativeClassPtr, 100665622u);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_FloraInstanceTransform_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn0>.NativeClassPtr, 100665623u);
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn0>.NativeClassPtr, 100665624u);
+			Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E4$PostfixBurstDelegate");
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_PostfixBurstDelegate>.NativeClassPtr, 100665621u);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_FloraInstanceTransform_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_PostfixBurstDelegate>.NativeClassPtr, 100665622u);
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_FloraInstanceTransform_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_PostfixBurstDelegate>.NativeClassPtr, 100665623u);
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_PostfixBurstDelegate>.NativeClassPtr, 100665624u);
 		}
 
 		[CallerCount(0)]
@@ -51,14 +51,14 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoIninObIn0(IntPtr pointer)
+		public TransformInstancesWithBurst_000007E4_PostfixBurstDelegate(IntPtr pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[ObfuscatedName("TeldaTra.FloraInstanceContainer+TransformInstancesWithBurst_000007E4$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0 : Il2CppSystem.Object
+	public abstract class TransformInstancesWithBurst_000007E4_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_Pointer;
 
@@ -68,14 +68,14 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_FloraInstanceTransform_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0()
+		static TransformInstancesWithBurst_000007E4_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E4$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr, 100665625u);
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr, 100665626u);
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_FloraInstanceTransform_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0>.NativeClassPtr, 100665627u);
+			Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E4$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_BurstDirectCall>.NativeClassPtr, 100665625u);
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_BurstDirectCall>.NativeClassPtr, 100665626u);
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_FloraInstanceTransform_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E4_BurstDirectCall>.NativeClassPtr, 100665627u);
 		}
 
 		[CallerCount(0)]
@@ -89,7 +89,7 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObinGeInVo0(IntPtr pointer)
+		public TransformInstancesWithBurst_000007E4_BurstDirectCall(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -106,7 +106,7 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 	}
 
 	[ObfuscatedName("TeldaTra.FloraInstanceContainer+TransformInstancesWithBurst_000007E5$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoIninObIn1 : Il2CppSystem.MulticastDelegate
+	public sealed class TransformInstancesWithBurst_000007E5_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -116,13 +116,13 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoIninObIn1()
+		static TransformInstancesWithBurst_000007E5_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E5$PostfixBurstDelegate");
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr, 100665628u);
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_FloraLocalToWorld_byref_NativeArray_1_FloraInstanceTransform_byref_FloraLocalToWorld_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr, 100665629u);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_FloraLocalToWorld_byref_NativeArray_1_FloraInstanceTransform_byref_FloraLocalToWorld_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr, 100665630u);
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn1>.NativeClassPtr, 100665631u);
+			Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E5$PostfixBurstDelegate");
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_PostfixBurstDelegate>.NativeClassPtr, 100665628u);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_FloraLocalToWorld_byref_NativeArray_1_FloraInstanceTransform_byref_FloraLocalToWorld_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_PostfixBurstDelegate>.NativeClassPtr, 100665629u);
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_FloraLocalToWorld_byref_NativeArray_1_FloraInstanceTransform_byref_FloraLocalToWorld_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_PostfixBurstDelegate>.NativeClassPtr, 100665630u);
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_PostfixBurstDelegate>.NativeClassPtr, 100665631u);
 		}
 
 		[CallerCount(0)]
@@ -137,14 +137,14 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoIninObIn1(IntPtr pointer)
+		public TransformInstancesWithBurst_000007E5_PostfixBurstDelegate(IntPtr pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[ObfuscatedName("TeldaTra.FloraInstanceContainer+TransformInstancesWithBurst_000007E5$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1 : Il2CppSystem.Object
+	public abstract class TransformInstancesWithBurst_000007E5_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_Pointer;
 
@@ -154,14 +154,14 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_FloraLocalToWorld_byref_NativeArray_1_FloraInstanceTransform_byref_FloraLocalToWorld_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1()
+		static TransformInstancesWithBurst_000007E5_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E5$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr, 100665632u);
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr, 100665633u);
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_FloraLocalToWorld_byref_NativeArray_1_FloraInstanceTransform_byref_FloraLocalToWorld_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1>.NativeClassPtr, 100665634u);
+			Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E5$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_BurstDirectCall>.NativeClassPtr, 100665632u);
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_BurstDirectCall>.NativeClassPtr, 100665633u);
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_FloraLocalToWorld_byref_NativeArray_1_FloraInstanceTransform_byref_FloraLocalToWorld_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E5_BurstDirectCall>.NativeClassPtr, 100665634u);
 		}
 
 		[CallerCount(0)]
@@ -175,7 +175,7 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObinGeInVo1(IntPtr pointer)
+		public TransformInstancesWithBurst_000007E5_BurstDirectCall(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -192,7 +192,7 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 	}
 
 	[ObfuscatedName("TeldaTra.FloraInstanceContainer+TransformInstancesWithBurst_000007E6$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoIninObIn2 : Il2CppSystem.MulticastDelegate
+	public sealed class TransformInstancesWithBurst_000007E6_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -202,13 +202,13 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoIninObIn2()
+		static TransformInstancesWithBurst_000007E6_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E6$PostfixBurstDelegate");
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr, 100665635u);
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_float4x4_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr, 100665636u);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_float4x4_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr, 100665637u);
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoIninObIn2>.NativeClassPtr, 100665638u);
+			Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E6$PostfixBurstDelegate");
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_PostfixBurstDelegate>.NativeClassPtr, 100665635u);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeArray_1_float4x4_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_PostfixBurstDelegate>.NativeClassPtr, 100665636u);
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeArray_1_float4x4_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_PostfixBurstDelegate>.NativeClassPtr, 100665637u);
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_PostfixBurstDelegate>.NativeClassPtr, 100665638u);
 		}
 
 		[CallerCount(0)]
@@ -223,14 +223,14 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoIninObIn2(IntPtr pointer)
+		public TransformInstancesWithBurst_000007E6_PostfixBurstDelegate(IntPtr pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[ObfuscatedName("TeldaTra.FloraInstanceContainer+TransformInstancesWithBurst_000007E6$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2 : Il2CppSystem.Object
+	public abstract class TransformInstancesWithBurst_000007E6_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_Pointer;
 
@@ -240,14 +240,14 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_float4x4_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2()
+		static TransformInstancesWithBurst_000007E6_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E6$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr, 100665639u);
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr, 100665640u);
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_float4x4_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2>.NativeClassPtr, 100665641u);
+			Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "TransformInstancesWithBurst_000007E6$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_BurstDirectCall>.NativeClassPtr, 100665639u);
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_BurstDirectCall>.NativeClassPtr, 100665640u);
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeArray_1_float4x4_byref_NativeArray_1_FloraInstanceTransform_byref_float4x4_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<TransformInstancesWithBurst_000007E6_BurstDirectCall>.NativeClassPtr, 100665641u);
 		}
 
 		[CallerCount(0)]
@@ -261,7 +261,7 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObinGeInVo2(IntPtr pointer)
+		public TransformInstancesWithBurst_000007E6_BurstDirectCall(IntPtr pointer)
 			: base(pointer)
 		{
 		}
@@ -278,7 +278,7 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 	}
 
 	[ObfuscatedName("TeldaTra.FloraInstanceContainer+CalculateCombinedBoundsWithBurst_000007E7$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoInprObInUnique : Il2CppSystem.MulticastDelegate
+	public sealed class CalculateCombinedBoundsWithBurst_000007E7_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly IntPtr NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -288,13 +288,13 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoInprObInUnique()
+		static CalculateCombinedBoundsWithBurst_000007E7_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInprObInUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "CalculateCombinedBoundsWithBurst_000007E7$PostfixBurstDelegate");
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInprObInUnique>.NativeClassPtr, 100665642u);
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_AxisAlignedBox_byref_NativeArray_1_FloraInstanceTransform_byref_AxisAlignedBox_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInprObInUnique>.NativeClassPtr, 100665643u);
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_AxisAlignedBox_byref_NativeArray_1_FloraInstanceTransform_byref_AxisAlignedBox_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInprObInUnique>.NativeClassPtr, 100665644u);
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInprObInUnique>.NativeClassPtr, 100665645u);
+			Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "CalculateCombinedBoundsWithBurst_000007E7$PostfixBurstDelegate");
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_PostfixBurstDelegate>.NativeClassPtr, 100665642u);
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_AxisAlignedBox_byref_NativeArray_1_FloraInstanceTransform_byref_AxisAlignedBox_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_PostfixBurstDelegate>.NativeClassPtr, 100665643u);
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_AxisAlignedBox_byref_NativeArray_1_FloraInstanceTransform_byref_AxisAlignedBox_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_PostfixBurstDelegate>.NativeClassPtr, 100665644u);
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_PostfixBurstDelegate>.NativeClassPtr, 100665645u);
 		}
 
 		[CallerCount(0)]
@@ -309,14 +309,14 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 			Il2CppException.RaiseExceptionIfNecessary(intPtr);
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoInprObInUnique(IntPtr pointer)
+		public CalculateCombinedBoundsWithBurst_000007E7_PostfixBurstDelegate(IntPtr pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[ObfuscatedName("TeldaTra.FloraInstanceContainer+CalculateCombinedBoundsWithBurst_000007E7$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique : Il2CppSystem.Object
+	public abstract class CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly IntPtr NativeFieldInfoPtr_Pointer;
 
@@ -326,14 +326,14 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 
 		private static readonly IntPtr NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_AxisAlignedBox_byref_NativeArray_1_FloraInstanceTransform_byref_AxisAlignedBox_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique()
+		static CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "CalculateCombinedBoundsWithBurst_000007E7$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique>.NativeClassPtr, 100665646u);
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique>.NativeClassPtr, 100665647u);
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_AxisAlignedBox_byref_NativeArray_1_FloraInstanceTransform_byref_AxisAlignedBox_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique>.NativeClassPtr, 100665648u);
+			Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraInstanceContainer>.NativeClassPtr, "CalculateCombinedBoundsWithBurst_000007E7$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall>.NativeClassPtr, 100665646u);
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall>.NativeClassPtr, 100665647u);
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_AxisAlignedBox_byref_NativeArray_1_FloraInstanceTransform_byref_AxisAlignedBox_0 = IL2CPP.GetIl2CppMethodByToken(Il2CppClassPointerStore<CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall>.NativeClassPtr, 100665648u);
 		}
 
 		[CallerCount(0)]
@@ -347,7 +347,7 @@ public sealed class FloraInstanceContainer : MonoBehaviour
 			return *(IntPtr*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObprGeInVoUnique(IntPtr pointer)
+		public CalculateCombinedBoundsWithBurst_000007E7_BurstDirectCall(IntPtr pointer)
 			: base(pointer)
 		{
 		}

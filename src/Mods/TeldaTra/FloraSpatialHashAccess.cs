@@ -69,7 +69,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+CullInstancesInSelectionPlanesWithBurst_000005D3$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0 : Il2CppSystem.Object
+	public abstract class CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_Pointer;
 
@@ -79,14 +79,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_InstanceTag_InstanceTag_byref_NativeArray_1_Plane_byref_AllocatorHandle_byref_NativeArray_1_FloraInstanceHandle_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0()
+		static CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "CullInstancesInSelectionPlanesWithBurst_000005D3$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_InstanceTag_InstanceTag_byref_NativeArray_1_Plane_byref_AllocatorHandle_byref_NativeArray_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.InstanceTag", "TeldaTra.InstanceTag", "Unity.Collections.NativeArray<UnityEngine.Plane>&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeArray<TeldaTra.FloraInstanceHandle>&");
+			Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "CullInstancesInSelectionPlanesWithBurst_000005D3$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_InstanceTag_InstanceTag_byref_NativeArray_1_Plane_byref_AllocatorHandle_byref_NativeArray_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.InstanceTag", "TeldaTra.InstanceTag", "Unity.Collections.NativeArray<UnityEngine.Plane>&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeArray<TeldaTra.FloraInstanceHandle>&");
 		}
 
 		[CallerCount(0)]
@@ -102,7 +102,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			return *(nint*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo0(nint pointer)
+		public CullInstancesInSelectionPlanesWithBurst_000005D3_BurstDirectCall(nint pointer)
 			: base(pointer)
 		{
 		}
@@ -119,7 +119,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+CullInstancesInSelectionPlanesWithBurst_000005D3$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObInInObObObUnique : Il2CppSystem.MulticastDelegate
+	public sealed class CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -129,14 +129,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObInInObObObUnique()
+		static CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObInInObObObUnique>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "CullInstancesInSelectionPlanesWithBurst_000005D3$PostfixBurstDelegate");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObInInObObObUnique>.NativeClassPtr);
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObInInObObObUnique>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_InstanceTag_InstanceTag_byref_NativeArray_1_Plane_byref_AllocatorHandle_byref_NativeArray_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObInInObObObUnique>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.InstanceTag", "TeldaTra.InstanceTag", "Unity.Collections.NativeArray<UnityEngine.Plane>&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeArray<TeldaTra.FloraInstanceHandle>&");
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_InstanceTag_InstanceTag_byref_NativeArray_1_Plane_byref_AllocatorHandle_byref_NativeArray_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObInInObObObUnique>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.InstanceTag", "TeldaTra.InstanceTag", "Unity.Collections.NativeArray<UnityEngine.Plane>&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeArray<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObInInObObObUnique>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+			Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "CullInstancesInSelectionPlanesWithBurst_000005D3$PostfixBurstDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_InstanceTag_InstanceTag_byref_NativeArray_1_Plane_byref_AllocatorHandle_byref_NativeArray_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.InstanceTag", "TeldaTra.InstanceTag", "Unity.Collections.NativeArray<UnityEngine.Plane>&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeArray<TeldaTra.FloraInstanceHandle>&");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_InstanceTag_InstanceTag_byref_NativeArray_1_Plane_byref_AllocatorHandle_byref_NativeArray_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.InstanceTag", "TeldaTra.InstanceTag", "Unity.Collections.NativeArray<UnityEngine.Plane>&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeArray<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
 		}
 
 		[CallerCount(0)]
@@ -154,14 +154,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			}
 		}
 
-		public MulticastDelegateNInternalSealedVoObInInObObObUnique(nint pointer)
+		public CullInstancesInSelectionPlanesWithBurst_000005D3_PostfixBurstDelegate(nint pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingSphereWithBurst_000005D4$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1 : Il2CppSystem.Object
+	public abstract class FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_Pointer;
 
@@ -171,14 +171,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1()
+		static FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereWithBurst_000005D4$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereWithBurst_000005D4$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
 		}
 
 		[CallerCount(0)]
@@ -194,7 +194,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			return *(nint*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo1(nint pointer)
+		public FindInstancesIntersectingSphereWithBurst_000005D4_BurstDirectCall(nint pointer)
 			: base(pointer)
 		{
 		}
@@ -211,7 +211,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingSphereWithBurst_000005D4$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoInhaObIn0 : Il2CppSystem.MulticastDelegate
+	public sealed class FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -221,14 +221,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoInhaObIn0()
+		static FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn0>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereWithBurst_000005D4$PostfixBurstDelegate");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn0>.NativeClassPtr);
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn0>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn0>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn0>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn0>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+			Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereWithBurst_000005D4$PostfixBurstDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
 		}
 
 		[CallerCount(0)]
@@ -246,14 +246,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			}
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoInhaObIn0(nint pointer)
+		public FindInstancesIntersectingSphereWithBurst_000005D4_PostfixBurstDelegate(nint pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingSphereMatchingWithBurst_000005D5$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2 : Il2CppSystem.Object
+	public abstract class FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_Pointer;
 
@@ -263,14 +263,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2()
+		static FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereMatchingWithBurst_000005D5$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereMatchingWithBurst_000005D5$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
 		}
 
 		[CallerCount(0)]
@@ -286,7 +286,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			return *(nint*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo2(nint pointer)
+		public FindInstancesIntersectingSphereMatchingWithBurst_000005D5_BurstDirectCall(nint pointer)
 			: base(pointer)
 		{
 		}
@@ -303,7 +303,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingSphereMatchingWithBurst_000005D5$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoInhaObIn1 : Il2CppSystem.MulticastDelegate
+	public sealed class FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -313,14 +313,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoInhaObIn1()
+		static FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn1>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereMatchingWithBurst_000005D5$PostfixBurstDelegate");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn1>.NativeClassPtr);
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn1>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn1>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn1>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn1>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+			Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereMatchingWithBurst_000005D5$PostfixBurstDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
 		}
 
 		[CallerCount(0)]
@@ -338,14 +338,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			}
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoInhaObIn1(nint pointer)
+		public FindInstancesIntersectingSphereMatchingWithBurst_000005D5_PostfixBurstDelegate(nint pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingSphereMatchingWithBurst_000005D6$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3 : Il2CppSystem.Object
+	public abstract class FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_Pointer;
 
@@ -355,14 +355,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3()
+		static FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereMatchingWithBurst_000005D6$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereMatchingWithBurst_000005D6$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
 		}
 
 		[CallerCount(0)]
@@ -378,7 +378,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			return *(nint*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo3(nint pointer)
+		public FindInstancesIntersectingSphereMatchingWithBurst_000005D6_BurstDirectCall(nint pointer)
 			: base(pointer)
 		{
 		}
@@ -395,7 +395,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingSphereMatchingWithBurst_000005D6$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoInhaObIn2 : Il2CppSystem.MulticastDelegate
+	public sealed class FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -405,14 +405,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoInhaObIn2()
+		static FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn2>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereMatchingWithBurst_000005D6$PostfixBurstDelegate");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn2>.NativeClassPtr);
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn2>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn2>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn2>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn2>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+			Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingSphereMatchingWithBurst_000005D6$PostfixBurstDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_BoundingSphere_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "UnityEngine.BoundingSphere&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
 		}
 
 		[CallerCount(0)]
@@ -430,14 +430,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			}
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoInhaObIn2(nint pointer)
+		public FindInstancesIntersectingSphereMatchingWithBurst_000005D6_PostfixBurstDelegate(nint pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingBoxWithBurst_000005D7$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4 : Il2CppSystem.Object
+	public abstract class FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_Pointer;
 
@@ -447,14 +447,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4()
+		static FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxWithBurst_000005D7$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxWithBurst_000005D7$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
 		}
 
 		[CallerCount(0)]
@@ -470,7 +470,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			return *(nint*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo4(nint pointer)
+		public FindInstancesIntersectingBoxWithBurst_000005D7_BurstDirectCall(nint pointer)
 			: base(pointer)
 		{
 		}
@@ -487,7 +487,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingBoxWithBurst_000005D7$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoInhaObIn3 : Il2CppSystem.MulticastDelegate
+	public sealed class FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -497,14 +497,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoInhaObIn3()
+		static FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn3>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxWithBurst_000005D7$PostfixBurstDelegate");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn3>.NativeClassPtr);
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn3>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn3>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn3>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn3>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+			Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxWithBurst_000005D7$PostfixBurstDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
 		}
 
 		[CallerCount(0)]
@@ -522,14 +522,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			}
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoInhaObIn3(nint pointer)
+		public FindInstancesIntersectingBoxWithBurst_000005D7_PostfixBurstDelegate(nint pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingBoxMatchingWithBurst_000005D8$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5 : Il2CppSystem.Object
+	public abstract class FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_Pointer;
 
@@ -539,14 +539,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5()
+		static FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxMatchingWithBurst_000005D8$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxMatchingWithBurst_000005D8$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
 		}
 
 		[CallerCount(0)]
@@ -562,7 +562,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			return *(nint*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo5(nint pointer)
+		public FindInstancesIntersectingBoxMatchingWithBurst_000005D8_BurstDirectCall(nint pointer)
 			: base(pointer)
 		{
 		}
@@ -579,7 +579,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingBoxMatchingWithBurst_000005D8$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoInhaObIn4 : Il2CppSystem.MulticastDelegate
+	public sealed class FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -589,14 +589,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoInhaObIn4()
+		static FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn4>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxMatchingWithBurst_000005D8$PostfixBurstDelegate");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn4>.NativeClassPtr);
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn4>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn4>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn4>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn4>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+			Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxMatchingWithBurst_000005D8$PostfixBurstDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_FloraInstanceFilter_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "TeldaTra.FloraInstanceFilter&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
 		}
 
 		[CallerCount(0)]
@@ -614,14 +614,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			}
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoInhaObIn4(nint pointer)
+		public FindInstancesIntersectingBoxMatchingWithBurst_000005D8_PostfixBurstDelegate(nint pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingBoxMatchingWithBurst_000005D9$PostfixBurstDelegate")]
-	public sealed class MulticastDelegateNInternalSealedVoObObVoInhaObIn5 : Il2CppSystem.MulticastDelegate
+	public sealed class FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate : Il2CppSystem.MulticastDelegate
 	{
 		private static readonly nint NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0;
 
@@ -631,14 +631,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0;
 
-		static MulticastDelegateNInternalSealedVoObObVoInhaObIn5()
+		static FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate()
 		{
-			Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn5>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxMatchingWithBurst_000005D9$PostfixBurstDelegate");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn5>.NativeClassPtr);
-			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn5>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn5>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
-			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn5>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
-			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<MulticastDelegateNInternalSealedVoObObVoInhaObIn5>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
+			Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxMatchingWithBurst_000005D9$PostfixBurstDelegate");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate>.NativeClassPtr);
+			NativeMethodInfoPtr__ctor_Public_Void_Object_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate>.NativeClassPtr, false, ".ctor", "System.Void", "System.Object", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Virtual_New_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			NativeMethodInfoPtr_BeginInvoke_Public_Virtual_New_IAsyncResult_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_AsyncCallback_Object_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate>.NativeClassPtr, false, "BeginInvoke", "System.IAsyncResult", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&", "System.AsyncCallback", "System.Object");
+			NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_IAsyncResult_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate>.NativeClassPtr, false, "EndInvoke", "System.Void", "System.IAsyncResult");
 		}
 
 		[CallerCount(0)]
@@ -656,14 +656,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			}
 		}
 
-		public MulticastDelegateNInternalSealedVoObObVoInhaObIn5(nint pointer)
+		public FindInstancesIntersectingBoxMatchingWithBurst_000005D9_PostfixBurstDelegate(nint pointer)
 			: base(pointer)
 		{
 		}
 	}
 
 	[global::Il2CppInterop.Common.Attributes.ObfuscatedName("TeldaTra.FloraSpatialHashAccess+FindInstancesIntersectingBoxMatchingWithBurst_000005D9$BurstDirectCall")]
-	public abstract class ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6 : Il2CppSystem.Object
+	public abstract class FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall : Il2CppSystem.Object
 	{
 		private static readonly nint NativeFieldInfoPtr_Pointer;
 
@@ -673,14 +673,14 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 
 		private static readonly nint NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0;
 
-		static ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6()
+		static FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall()
 		{
-			Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxMatchingWithBurst_000005D9$BurstDirectCall");
-			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6>.NativeClassPtr);
-			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6>.NativeClassPtr, "Pointer");
-			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
-			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
-			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
+			Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall>.NativeClassPtr = IL2CPP.GetIl2CppNestedType(Il2CppClassPointerStore<FloraSpatialHashAccess>.NativeClassPtr, "FindInstancesIntersectingBoxMatchingWithBurst_000005D9$BurstDirectCall");
+			IL2CPP.il2cpp_runtime_class_init(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall>.NativeClassPtr);
+			NativeFieldInfoPtr_Pointer = IL2CPP.GetIl2CppField(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall>.NativeClassPtr, "Pointer");
+			NativeMethodInfoPtr_GetFunctionPointerDiscard_Private_Static_Void_byref_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointerDiscard", "System.Void", "System.IntPtr&");
+			NativeMethodInfoPtr_GetFunctionPointer_Private_Static_IntPtr_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall>.NativeClassPtr, false, "GetFunctionPointer", "System.IntPtr");
+			NativeMethodInfoPtr_Invoke_Public_Static_Void_byref_NativeDataReference_1_CullingGrid_byref_NativeArray_1_EntityId_byref_AxisAlignedBox_byref_AllocatorHandle_byref_NativeList_1_FloraInstanceHandle_0 = IL2CPP.GetIl2CppMethod(Il2CppClassPointerStore<FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall>.NativeClassPtr, false, "Invoke", "System.Void", "TeldaTra.NativeDataReference<TeldaTra.CullingGrid>&", "Unity.Collections.NativeArray<UnityEngine.EntityId>&", "TeldaTra.AxisAlignedBox&", "Unity.Collections.AllocatorManager/AllocatorHandle&", "Unity.Collections.NativeList<TeldaTra.FloraInstanceHandle>&");
 		}
 
 		[CallerCount(0)]
@@ -696,7 +696,7 @@ public class FloraSpatialHashAccess : Il2CppSystem.Object
 			return *(nint*)(void*)IL2CPP.il2cpp_object_unbox(num2);
 		}
 
-		public ObjectNInternalAbstractSealedInPoGeVoObhaGeInVo6(nint pointer)
+		public FindInstancesIntersectingBoxMatchingWithBurst_000005D9_BurstDirectCall(nint pointer)
 			: base(pointer)
 		{
 		}
