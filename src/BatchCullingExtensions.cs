@@ -43,15 +43,14 @@ public static class BatchCullingExtensions
 		{
 			IntPtr fieldValue;
 			IL2CPP.il2cpp_field_static_get_value(BatchCullingExtensions.NativeFieldInfoPtr_TempPlanes, (void*)(&fieldValue));
-			IntPtr pointer = fieldValue;
 			Il2CppStructArray<Plane> array;
-			if (pointer == IntPtr.Zero)
+			if (fieldValue == IntPtr.Zero)
 			{
 				array = null;
 			}
 			else
 			{
-				array = Il2CppObjectPool.Get<Il2CppStructArray<Plane>>(pointer);
+				array = Il2CppObjectPool.Get<Il2CppStructArray<Plane>>(fieldValue);
 			}
 			return array;
 		}

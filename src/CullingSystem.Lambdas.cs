@@ -149,10 +149,9 @@ namespace TeldaTra
                 {
                     nint num;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_Instance, &num);
-                    nint num2 = num;
                     __c result;
-                    if (num2 == 0) result = null;
-                    else result = Il2CppObjectPool.Get<__c>(num2);
+                    if (num == 0) result = null;
+                    else result = Il2CppObjectPool.Get<__c>(num);
                     return result;
                 }
                 set
@@ -167,10 +166,9 @@ namespace TeldaTra
                 {
                     nint num;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_BuildOcclusionDepthDelegate, &num);
-                    nint num2 = num;
                     BaseRenderFunc<UpdateOccludersPassData, ComputeGraphContext> result;
-                    if (num2 == 0) result = null;
-                    else result = Il2CppObjectPool.Get<BaseRenderFunc<UpdateOccludersPassData, ComputeGraphContext>>(num2);
+                    if (num == 0) result = null;
+                    else result = Il2CppObjectPool.Get<BaseRenderFunc<UpdateOccludersPassData, ComputeGraphContext>>(num);
                     return result;
                 }
                 set
@@ -185,10 +183,9 @@ namespace TeldaTra
                 {
                     nint num;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_OcclusionTestOverlaySetupDelegate, &num);
-                    nint num2 = num;
                     BaseRenderFunc<OcclusionTestOverlaySetupPassData, ComputeGraphContext> result;
-                    if (num2 == 0) result = null;
-                    else result = Il2CppObjectPool.Get<BaseRenderFunc<OcclusionTestOverlaySetupPassData, ComputeGraphContext>>(num2);
+                    if (num == 0) result = null;
+                    else result = Il2CppObjectPool.Get<BaseRenderFunc<OcclusionTestOverlaySetupPassData, ComputeGraphContext>>(num);
                     return result;
                 }
                 set
@@ -203,10 +200,9 @@ namespace TeldaTra
                 {
                     nint num;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_OcclusionTestOverlayDelegate, &num);
-                    nint num2 = num;
                     BaseRenderFunc<OcclusionTestOverlayPassData, RasterGraphContext> result;
-                    if (num2 == 0) result = null;
-                    else result = Il2CppObjectPool.Get<BaseRenderFunc<OcclusionTestOverlayPassData, RasterGraphContext>>(num2);
+                    if (num == 0) result = null;
+                    else result = Il2CppObjectPool.Get<BaseRenderFunc<OcclusionTestOverlayPassData, RasterGraphContext>>(num);
                     return result;
                 }
                 set
@@ -221,10 +217,9 @@ namespace TeldaTra
                 {
                     nint num;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_OcclusionDepthOverlayDelegate, &num);
-                    nint num2 = num;
                     BaseRenderFunc<OcclusionOverlayPassData, RasterGraphContext> result;
-                    if (num2 == 0) result = null;
-                    else result = Il2CppObjectPool.Get<BaseRenderFunc<OcclusionOverlayPassData, RasterGraphContext>>(num2);
+                    if (num == 0) result = null;
+                    else result = Il2CppObjectPool.Get<BaseRenderFunc<OcclusionOverlayPassData, RasterGraphContext>>(num);
                     return result;
                 }
                 set
@@ -239,10 +234,9 @@ namespace TeldaTra
                 {
                     nint num;
                     IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr_DispatchCullingRequestDelegate, &num);
-                    nint num2 = num;
                     BaseRenderFunc<DispatchIndirectCullingPassData, ComputeGraphContext> result;
-                    if (num2 == 0) result = null;
-                    else result = Il2CppObjectPool.Get<BaseRenderFunc<DispatchIndirectCullingPassData, ComputeGraphContext>>(num2);
+                    if (num == 0) result = null;
+                    else result = Il2CppObjectPool.Get<BaseRenderFunc<DispatchIndirectCullingPassData, ComputeGraphContext>>(num);
                     return result;
                 }
                 set

@@ -20,11 +20,10 @@ namespace TeldaTra
 					{
 						nint obj;
 						IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__27_28, (void*)(&obj));
-						nint intPtr = obj;
 						Il2CppSystem.Func<float> result;
-						if (intPtr != 0)
+						if (obj != 0)
 						{
-							result = Il2CppObjectPool.Get<Il2CppSystem.Func<float>>(intPtr);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Func<float>>(obj);
 						}
 						else
 						{
@@ -45,11 +44,10 @@ namespace TeldaTra
 					{
 						nint obj;
 						IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__27_29, (void*)(&obj));
-						nint intPtr = obj;
 						Il2CppSystem.Func<float> result;
-						if (intPtr != 0)
+						if (obj != 0)
 						{
-							result = Il2CppObjectPool.Get<Il2CppSystem.Func<float>>(intPtr);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Func<float>>(obj);
 						}
 						else
 						{
@@ -70,11 +68,10 @@ namespace TeldaTra
 					{
 						nint obj;
 						IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__27_30, (void*)(&obj));
-						nint intPtr = obj;
 						Il2CppSystem.Func<float> result;
-						if (intPtr != 0)
+						if (obj != 0)
 						{
-							result = Il2CppObjectPool.Get<Il2CppSystem.Func<float>>(intPtr);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Func<float>>(obj);
 						}
 						else
 						{
@@ -95,11 +92,10 @@ namespace TeldaTra
 					{
 						nint obj;
 						IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__27_31, (void*)(&obj));
-						nint intPtr = obj;
 						Il2CppSystem.Action<float> result;
-						if (intPtr != 0)
+						if (obj != 0)
 						{
-							result = Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(intPtr);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Action<float>>(obj);
 						}
 						else
 						{
@@ -120,11 +116,10 @@ namespace TeldaTra
 					{
 						nint obj;
 						IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__27_21, (void*)(&obj));
-						nint intPtr = obj;
 						Il2CppSystem.Func<bool> result;
-						if (intPtr != 0)
+						if (obj != 0)
 						{
-							result = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(intPtr);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(obj);
 						}
 						else
 						{
@@ -145,11 +140,10 @@ namespace TeldaTra
 					{
 						nint obj;
 						IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__28_0, (void*)(&obj));
-						nint intPtr = obj;
 						Il2CppSystem.Func<bool> result;
-						if (intPtr != 0)
+						if (obj != 0)
 						{
-							result = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(intPtr);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(obj);
 						}
 						else
 						{
@@ -170,11 +164,10 @@ namespace TeldaTra
 					{
 						nint obj;
 						IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__28_1, (void*)(&obj));
-						nint intPtr = obj;
 						Il2CppSystem.Func<Il2CppSystem.Object> result;
-						if (intPtr != 0)
+						if (obj != 0)
 						{
-							result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Object>>(intPtr);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Func<Il2CppSystem.Object>>(obj);
 						}
 						else
 						{
@@ -195,11 +188,10 @@ namespace TeldaTra
 					{
 						nint obj;
 						IL2CPP.il2cpp_field_static_get_value(__c.NativeFieldInfoPtr___9__28_2, (void*)(&obj));
-						nint intPtr = obj;
 						Il2CppSystem.Func<bool> result;
-						if (intPtr != 0)
+						if (obj != 0)
 						{
-							result = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(intPtr);
+							result = Il2CppObjectPool.Get<Il2CppSystem.Func<bool>>(obj);
 						}
 						else
 						{
@@ -292,11 +284,10 @@ namespace TeldaTra
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__1_Internal_Object_0,
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				nint intPtr2 = value;
 				Il2CppSystem.Object result;
 				if (value != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -318,11 +309,10 @@ namespace TeldaTra
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__2_Internal_Object_0,
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				nint intPtr2 = value;
 				Il2CppSystem.Object result;
 				if (value != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -344,11 +334,10 @@ namespace TeldaTra
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__3_Internal_Object_0,
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				nint intPtr2 = value;
 				Il2CppSystem.Object result;
 				if (value != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{
@@ -370,11 +359,10 @@ namespace TeldaTra
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__4_Internal_Object_0,
 					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
 				Il2CppException.RaiseExceptionIfNecessary(obj);
-				nint intPtr2 = value;
 				Il2CppSystem.Object result;
 				if (value != 0)
 				{
-					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(intPtr2);
+					result = Il2CppObjectPool.Get<Il2CppSystem.Object>(value);
 				}
 				else
 				{

@@ -51,11 +51,10 @@ namespace TeldaTra
                 IntPtr nativeException;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateGeneralSettings_Private_Widget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out nativeException);
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
-                IntPtr intPtr2 = intPtr;
                 DebugUI.Widget result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr2);
+                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr);
                 }
                 else
                 {
@@ -73,11 +72,10 @@ namespace TeldaTra
                 IntPtr nativeException;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateLODSettings_Private_Widget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out nativeException);
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
-                IntPtr intPtr2 = intPtr;
                 DebugUI.Widget result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr2);
+                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr);
                 }
                 else
                 {
@@ -95,11 +93,10 @@ namespace TeldaTra
                 IntPtr nativeException;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateSpatialHashSettings_Private_Widget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out nativeException);
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
-                IntPtr intPtr2 = intPtr;
                 DebugUI.Widget result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr2);
+                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr);
                 }
                 else
                 {
@@ -117,11 +114,10 @@ namespace TeldaTra
                 IntPtr nativeException;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateGPUOcclusionSettings_Private_Widget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out nativeException);
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
-                IntPtr intPtr2 = intPtr;
                 DebugUI.Widget result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr2);
+                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr);
                 }
                 else
                 {
@@ -139,11 +135,10 @@ namespace TeldaTra
                 IntPtr nativeException;
                 IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(DebugDisplayFlora.SettingsPanel.NativeMethodInfoPtr_CreateCullingStats_Private_Widget_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), ptr, out nativeException);
                 Il2CppException.RaiseExceptionIfNecessary(nativeException);
-                IntPtr intPtr2 = intPtr;
                 DebugUI.Widget result;
                 if (intPtr != IntPtr.Zero)
                 {
-                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr2);
+                    result = Il2CppObjectPool.Get<DebugUI.Widget>(intPtr);
                 }
                 else
                 {
@@ -270,15 +265,14 @@ namespace TeldaTra
                 {
                     IntPtr ptr;
                     IL2CPP.il2cpp_field_static_get_value(DebugDisplayFlora.SettingsPanel.NativeFieldInfoPtr_FreezableCameraIndices, (void*)(&ptr));
-                    IntPtr intPtr = ptr;
                     Il2CppStructArray<int> result;
-                    if (intPtr == IntPtr.Zero)
+                    if (ptr == IntPtr.Zero)
                     {
                         result = null;
                     }
                     else
                     {
-                        result = Il2CppObjectPool.Get<Il2CppStructArray<int>>(intPtr);
+                        result = Il2CppObjectPool.Get<Il2CppStructArray<int>>(ptr);
                     }
                     return result;
                 }

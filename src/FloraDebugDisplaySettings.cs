@@ -42,8 +42,7 @@ namespace TeldaTra
                 System.IntPtr* arguments = null;
                 System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(FloraDebugDisplaySettings.NativeMethodInfoPtr_get_DisplayData_Public_get_DebugDisplayFlora_0, Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)arguments, out exception);
                 Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
-                System.IntPtr result = intPtr;
-                return (result != System.IntPtr.Zero) ? Il2CppInterop.Runtime.Il2CppObjectPool.Get<DebugDisplayFlora>(result) : null;
+                return (intPtr != System.IntPtr.Zero) ? Il2CppInterop.Runtime.Il2CppObjectPool.Get<DebugDisplayFlora>(intPtr) : null;
             }
             
             [Il2CppInterop.Common.Attributes.CallerCount(67)]

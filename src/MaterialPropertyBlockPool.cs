@@ -30,11 +30,10 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
         nint intPtr;
         nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_MaterialPropertyBlock_0, 0, null, out intPtr);
         Il2CppException.RaiseExceptionIfNecessary(intPtr);
-        nint intPtr3 = intPtr2;
         MaterialPropertyBlock result;
         if (intPtr2 != 0)
         {
-            result = Il2CppObjectPool.Get<MaterialPropertyBlock>(intPtr3);
+            result = Il2CppObjectPool.Get<MaterialPropertyBlock>(intPtr2);
         }
         else
         {
@@ -62,11 +61,10 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
         {
             nint intPtr;
             IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_s_Instance, &intPtr);
-            nint intPtr2 = intPtr;
             ObjectPool<MaterialPropertyBlock> result;
-            if (intPtr2 != 0)
+            if (intPtr != 0)
             {
-                result = Il2CppObjectPool.Get<ObjectPool<MaterialPropertyBlock>>(intPtr2);
+                result = Il2CppObjectPool.Get<ObjectPool<MaterialPropertyBlock>>(intPtr);
             }
             else
             {
@@ -113,11 +111,10 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
             nint intPtr;
             nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__4_0_Internal_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
             Il2CppException.RaiseExceptionIfNecessary(intPtr);
-            nint intPtr3 = intPtr2;
             MaterialPropertyBlock result;
             if (intPtr2 != 0)
             {
-                result = Il2CppObjectPool.Get<MaterialPropertyBlock>(intPtr3);
+                result = Il2CppObjectPool.Get<MaterialPropertyBlock>(intPtr2);
             }
             else
             {
@@ -146,11 +143,10 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
             {
                 nint intPtr;
                 IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr___9, &intPtr);
-                nint intPtr2 = intPtr;
                 __c result;
-                if (intPtr2 != 0)
+                if (intPtr != 0)
                 {
-                    result = Il2CppObjectPool.Get<__c>(intPtr2);
+                    result = Il2CppObjectPool.Get<__c>(intPtr);
                 }
                 else
                 {

@@ -49,11 +49,10 @@ public sealed class NativeBufferArrayDebugView<T> : Il2CppSystem.Object where T 
 			IntPtr intPtr2 = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_Il2CppReferenceArray_1_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
-			IntPtr intPtr3 = intPtr;
 			Il2CppReferenceArray<Il2CppArrayBase<T>> result;
 			if (intPtr != IntPtr.Zero)
 			{
-				result = Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppArrayBase<T>>>(intPtr3);
+				result = Il2CppObjectPool.Get<Il2CppReferenceArray<Il2CppArrayBase<T>>>(intPtr);
 			}
 			else
 			{

@@ -52,8 +52,7 @@ public sealed class OccluderParameters : Il2CppSystem.ValueType
 		IntPtr result;
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveDepthRT_Public_RTHandle_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
 		Il2CppException.RaiseExceptionIfNecessary(result);
-		IntPtr intPtr3 = intPtr2;
-		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RTHandle>(intPtr3);
+		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RTHandle>(intPtr2);
 	}
 
 	public OccluderParameters(IntPtr pointer)
