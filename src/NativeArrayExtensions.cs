@@ -42,7 +42,7 @@ public static class NativeArrayExtensions
 	{
 		IntPtr value;
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)array));
+		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetUnsafePtrT_Public_Static_ptr_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return (T*)(void*)intPtr2;
@@ -54,7 +54,7 @@ public static class NativeArrayExtensions
 	{
 		IntPtr value;
 		IntPtr* intPtr = stackalloc IntPtr[1];
-		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)array));
+		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetUnsafeReadOnlyPtrT_Public_Static_ptr_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out value);
 		Il2CppException.RaiseExceptionIfNecessary(value);
 		return (T*)(void*)intPtr2;

@@ -30,12 +30,12 @@ public sealed class NativeBufferArrayDebugView<T> : Il2CppSystem.Object where T 
 	public unsafe NativeBufferArrayDebugView(NativeBufferArray<T> source)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeBufferArrayDebugView<T>>.NativeClassPtr))
 	{
-		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)source);
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(source);
 		ptr = IL2CPP.il2cpp_object_unbox(ptr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = ptr;
 		IntPtr exception = default(IntPtr);
-		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeBufferArray_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), (void**)args, out exception);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_NativeBufferArray_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)args, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
 	}
 
@@ -45,9 +45,9 @@ public sealed class NativeBufferArrayDebugView<T> : Il2CppSystem.Object where T 
 		[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406446, XrefRangeEnd = 406455, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = default(IntPtr);
-			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_Il2CppReferenceArray_1_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this), null, out intPtr2);
+			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Items_Public_get_Il2CppReferenceArray_1_Il2CppArrayBase_1_T_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr2);
 			Il2CppException.RaiseExceptionIfNecessary(intPtr2);
 			Il2CppReferenceArray<Il2CppArrayBase<T>> result;
 			if (intPtr != IntPtr.Zero)
@@ -71,7 +71,7 @@ public sealed class NativeBufferArrayDebugView<T> : Il2CppSystem.Object where T 
 	{
 		get
 		{
-			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr2 = (IntPtr)((byte*)(void*)intPtr + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_BufferArray));
 			IntPtr intPtr3 = IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<NativeBufferArray<T>>.NativeClassPtr, intPtr2);
 			return new NativeBufferArray<T>(intPtr3);

@@ -42,9 +42,9 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 	public unsafe NativeDataReference(NativeData<T> data)
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NativeDataReference<T>>.NativeClassPtr))
 	{
-		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		ptr = IL2CPP.il2cpp_object_unbox(ptr);
-		IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+		IntPtr ptr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		ptr2 = IL2CPP.il2cpp_object_unbox(ptr2);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = ptr;
@@ -58,8 +58,8 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			IntPtr exception = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, ptr, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -71,8 +71,8 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 	[CachedScanResults(RefRangeStart = 785, RefRangeEnd = 786, XrefRangeStart = 785, XrefRangeEnd = 786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe T* GetUnsafePtr()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 		IntPtr exception = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0, intPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -83,7 +83,7 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 	[CachedScanResults(RefRangeStart = 785, RefRangeEnd = 786, XrefRangeStart = 785, XrefRangeEnd = 786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static implicit operator NativeDataReference<T>(NativeData<T> data)
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)data);
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(data);
 		intPtr = IL2CPP.il2cpp_object_unbox(intPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = intPtr;
@@ -107,13 +107,13 @@ public sealed class NativeDataReference<T> : Il2CppSystem.ValueType where T : ne
 	{
 		get
 		{
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)intPtr2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
 			return (T*)(void*)(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)intPtr2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
 			*(IntPtr*)(void*)intPtr = (IntPtr)(void*)value;
 		}

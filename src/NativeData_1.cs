@@ -45,8 +45,8 @@ public sealed class NativeData<T> : Il2CppSystem.ValueType where T : new()
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406462, XrefRangeEnd = 406465, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe void Dispose()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 		IntPtr exception = default(IntPtr);
 		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, intPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -57,8 +57,8 @@ public sealed class NativeData<T> : Il2CppSystem.ValueType where T : new()
 		[CallerCount(0)]
 		get
 		{
-			IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-			IntPtr ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
+			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+			IntPtr ptr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 			IntPtr exception = default(IntPtr);
 			IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, ptr, null, out exception);
 			Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -70,8 +70,8 @@ public sealed class NativeData<T> : Il2CppSystem.ValueType where T : new()
 	[CachedScanResults(RefRangeStart = 785, RefRangeEnd = 786, XrefRangeStart = 785, XrefRangeEnd = 786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe T* GetUnsafePtr()
 	{
-		IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
-		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this));
+		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
+		IntPtr intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this));
 		IntPtr exception = default(IntPtr);
 		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_T_0, intPtr, null, out exception);
 		Il2CppException.RaiseExceptionIfNecessary(exception);
@@ -92,13 +92,13 @@ public sealed class NativeData<T> : Il2CppSystem.ValueType where T : new()
 	{
 		get
 		{
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)intPtr2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
 			return (T*)(void*)(*(IntPtr*)(void*)intPtr);
 		}
 		set
 		{
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)intPtr2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_Data));
 			*(IntPtr*)(void*)intPtr = (IntPtr)(void*)value;
 		}
@@ -108,13 +108,13 @@ public sealed class NativeData<T> : Il2CppSystem.ValueType where T : new()
 	{
 		get
 		{
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)intPtr2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AllocatorLabel));
 			return *(global::Unity.Collections.AllocatorManager.AllocatorHandle*)(void*)intPtr;
 		}
 		set
 		{
-			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)this);
+			IntPtr intPtr2 = IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr intPtr = (IntPtr)((byte*)(void*)intPtr2 + IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_m_AllocatorLabel));
 			*(global::Unity.Collections.AllocatorManager.AllocatorHandle*)(void*)intPtr = value;
 		}

@@ -78,7 +78,7 @@ public static class NativeListExtensions
 	[CallerCount(0)]
 	public static unsafe T Pop<T>(this NativeList<T> list) where T : new()
 	{
-		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)list);
+		IntPtr ptr = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
 		ptr = IL2CPP.il2cpp_object_unbox(ptr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = ptr;
@@ -92,7 +92,7 @@ public static class NativeListExtensions
 	[CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 406472, XrefRangeEnd = 406475, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static NativeArray<T> TransferOwnershipToNativeArray<T>(this NativeList<T> list) where T : new()
 	{
-		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)(object)list);
+		IntPtr intPtr = IL2CPP.Il2CppObjectBaseToPtrNotNull(list);
 		intPtr = IL2CPP.il2cpp_object_unbox(intPtr);
 		IntPtr* args = stackalloc IntPtr[1];
 		*args = intPtr;
