@@ -33,12 +33,12 @@ namespace TeldaTra
         public bool AllowPerDetailLightProbes = true;
         public FloraDetailStreamingMode DetailStreamingMode = FloraDetailStreamingMode.Responsive;
         public float DetailStreamingResponsiveness = 0.5f;
-        public int CustomDetailPatchLayerBudgetPerFrame = 16;
-        public int CustomDetailStructuralInstanceBudgetPerFrame = 8192;
+        public int CustomDetailPatchLayerBudgetPerFrame = LegacyPatchLayerBudget;
+        public int CustomDetailStructuralInstanceBudgetPerFrame = LegacyStructuralInstanceBudget;
         public float DetailUnloadHysteresisSeconds = 1f;
         public int DetailUnloadDelayFrames = 2;
         public int DetailUnloadBudgetPerFrame = 8;
-        public int DetailLoadBudgetPerFrame = 8;
+        public int DetailLoadBudgetPerFrame = LegacyLoadBudget;
         public bool OverrideCullingPipeline = false;
         public FloraCullingPipeline CullingPipelineOverride = FloraCullingPipeline.CompactedBuffer;
         public Light MainLightOverride = null;
