@@ -64,9 +64,9 @@ public struct AABBMinMax
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_AABBMinMax_0, IntPtr.Zero, null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Empty_Public_Static_get_AABBMinMax_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(AABBMinMax*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
 		}
 	}

@@ -39,9 +39,9 @@ public sealed partial class CullingSystem : Il2CppSystem.Object
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 413572, XrefRangeEnd = 413593, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public unsafe void Execute()
         {
-            IntPtr intPtr;
-            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
         
         private static readonly IntPtr NativeMethodInfoPtr_Execute_Public_Virtual_Final_New_Void_0;

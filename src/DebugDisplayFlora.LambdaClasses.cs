@@ -235,11 +235,11 @@ namespace TeldaTra
 			[CallerCount(0)]
 			public unsafe __c__DisplayClass33_0() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c__DisplayClass33_0>.NativeClassPtr))
 			{
-				nint obj;
+				nint exception;
 				nint* intPtr = null;
 				nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(__c__DisplayClass33_0.NativeMethodInfoPtr__ctor_Public_Void_0,
-					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 			}
 
 			public unsafe int viewStatsIndex
@@ -263,12 +263,12 @@ namespace TeldaTra
 			public unsafe bool _AddViewStatsDataRow_b__0()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint obj;
+				nint exception;
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__0_Internal_Boolean_0,
-					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(value);
 			}
 
@@ -278,12 +278,12 @@ namespace TeldaTra
 			public unsafe Il2CppSystem.Object _AddViewStatsDataRow_b__1()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint obj;
+				nint exception;
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__1_Internal_Object_0,
-					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (value != 0)
 				{
@@ -303,12 +303,12 @@ namespace TeldaTra
 			public unsafe Il2CppSystem.Object _AddViewStatsDataRow_b__2()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint obj;
+				nint exception;
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__2_Internal_Object_0,
-					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (value != 0)
 				{
@@ -328,12 +328,12 @@ namespace TeldaTra
 			public unsafe Il2CppSystem.Object _AddViewStatsDataRow_b__3()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint obj;
+				nint exception;
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__3_Internal_Object_0,
-					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (value != 0)
 				{
@@ -353,12 +353,12 @@ namespace TeldaTra
 			public unsafe Il2CppSystem.Object _AddViewStatsDataRow_b__4()
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				nint obj;
+				nint exception;
 				nint* intPtr = null;
 				nint value = IL2CPP.il2cpp_runtime_invoke(
 					__c__DisplayClass33_0.NativeMethodInfoPtr__AddViewStatsDataRow_b__4_Internal_Object_0,
-					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-				Il2CppException.RaiseExceptionIfNecessary(obj);
+					IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				Il2CppSystem.Object result;
 				if (value != 0)
 				{
@@ -444,12 +444,12 @@ namespace TeldaTra
 		public unsafe FloraAdditionalCameraSettings() : this(
 			IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloraAdditionalCameraSettings>.NativeClassPtr))
 		{
-			nint obj;
+			nint exception;
 			nint* intPtr = null;
 			nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(
 				FloraAdditionalCameraSettings.NativeMethodInfoPtr__ctor_Public_Void_0,
-				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out obj);
-			Il2CppException.RaiseExceptionIfNecessary(obj);
+				IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public FloraAdditionalCameraSettings(IntPtr pointer) : base(pointer)

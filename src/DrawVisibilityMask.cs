@@ -77,9 +77,9 @@ public struct DrawVisibilityMask
         [CallerCount(1)]
         get
         {
-            IntPtr val = default(IntPtr);
-            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_DrawVisibilityMask_0, IntPtr.Zero, null, out val);
-            Il2CppException.RaiseExceptionIfNecessary(val);
+            IntPtr exception = default(IntPtr);
+            IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_DrawVisibilityMask_0, IntPtr.Zero, null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(DrawVisibilityMask*)IL2CPP.il2cpp_object_unbox(intPtr);
         }
     }

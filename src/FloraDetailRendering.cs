@@ -29,9 +29,9 @@ namespace TeldaTra
         [CallerCount(0)]
         public unsafe FloraDetailRendering() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloraDetailRendering>.NativeClassPtr))
         {
-            IntPtr intPtr;
-            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr exception;
+            var ptr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public FloraDetailRendering(IntPtr pointer) : base(pointer)

@@ -31,9 +31,9 @@ namespace TeldaTra
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraEditorSettings.NativeMethodInfoPtr_get_isAvailableInPlayerBuild_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraEditorSettings.NativeMethodInfoPtr_get_isAvailableInPlayerBuild_Public_Virtual_Final_New_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
@@ -45,9 +45,9 @@ namespace TeldaTra
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraEditorSettings.NativeMethodInfoPtr_get_version_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraEditorSettings.NativeMethodInfoPtr_get_version_Public_Virtual_Final_New_get_Int32_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
@@ -58,9 +58,9 @@ namespace TeldaTra
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraEditorSettings.NativeMethodInfoPtr_get_DisableInstanceRenderersInEditMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraEditorSettings.NativeMethodInfoPtr_get_DisableInstanceRenderersInEditMode_Public_get_Boolean_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
@@ -68,9 +68,9 @@ namespace TeldaTra
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public unsafe FloraEditorSettings() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::TeldaTra.FloraEditorSettings>.NativeClassPtr))
 		{
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraEditorSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraEditorSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public FloraEditorSettings(IntPtr pointer) : base(pointer)

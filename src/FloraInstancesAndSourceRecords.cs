@@ -37,9 +37,9 @@ public struct InstanceInContainer
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_InstanceInContainer_0, IntPtr.Zero, null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_InstanceInContainer_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(InstanceInContainer*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
@@ -87,9 +87,9 @@ public struct TreeInTerrain
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_TreeInTerrain_0, IntPtr.Zero, null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_TreeInTerrain_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(TreeInTerrain*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
@@ -138,9 +138,9 @@ public struct DetailInTerrain
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_DetailInTerrain_0, IntPtr.Zero, null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_DetailInTerrain_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(DetailInTerrain*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}
@@ -188,9 +188,9 @@ public struct InstanceInSourceRecord
 		[CallerCount(0)]
 		get
 		{
-			IntPtr intPtr = default(IntPtr);
-			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_InstanceInSourceRecord_0, IntPtr.Zero, null, out intPtr);
-			Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = default(IntPtr);
+			IntPtr result = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_None_Public_Static_get_InstanceInSourceRecord_0, IntPtr.Zero, null, out exception);
+			Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(InstanceInSourceRecord*)(void*)IL2CPP.il2cpp_object_unbox(result);
 		}
 	}

@@ -31,9 +31,9 @@ namespace TeldaTra
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public unsafe FloraRenderPipeline() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::TeldaTra.FloraRenderPipeline>.NativeClassPtr))
 		{
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraRenderPipeline.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraRenderPipeline.NativeMethodInfoPtr__ctor_Protected_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public FloraRenderPipeline(IntPtr pointer) : base(pointer)
@@ -56,9 +56,9 @@ namespace TeldaTra
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::TeldaTra.FloraRenderPipeline.NativeMethodInfoPtr_get_PipelineType_Public_Abstract_Virtual_New_get_FloraRenderPipelineType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::TeldaTra.FloraRenderPipeline.NativeMethodInfoPtr_get_PipelineType_Public_Abstract_Virtual_New_get_FloraRenderPipelineType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(global::TeldaTra.FloraRenderPipelineType*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
@@ -67,9 +67,9 @@ namespace TeldaTra
 		public virtual unsafe void Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::TeldaTra.FloraRenderPipeline.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), global::TeldaTra.FloraRenderPipeline.NativeMethodInfoPtr_Dispose_Public_Virtual_New_Void_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		private static readonly IntPtr NativeMethodInfoPtr_get_PipelineType_Public_Abstract_Virtual_New_get_FloraRenderPipelineType_0;
@@ -86,18 +86,18 @@ namespace TeldaTra
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public unsafe FloraRenderPipelineHighDefinition() : base(global::Il2CppInterop.Runtime.IL2CPP.il2cpp_object_new(global::Il2CppInterop.Runtime.Il2CppClassPointerStore<global::TeldaTra.FloraRenderPipelineHighDefinition>.NativeClassPtr))
 		{
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraRenderPipelineHighDefinition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraRenderPipelineHighDefinition.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[global::Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public override unsafe void Dispose()
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			IntPtr intPtr = IntPtr.Zero;
-			IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraRenderPipelineHighDefinition.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			IntPtr exception = IntPtr.Zero;
+			IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraRenderPipelineHighDefinition.NativeMethodInfoPtr_Dispose_Public_Virtual_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+			global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public FloraRenderPipelineHighDefinition(IntPtr pointer) : base(pointer)
@@ -111,9 +111,9 @@ namespace TeldaTra
 			get
 			{
 				IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				IntPtr intPtr = IntPtr.Zero;
-				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraRenderPipelineHighDefinition.NativeMethodInfoPtr_get_PipelineType_Public_Virtual_get_FloraRenderPipelineType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception = IntPtr.Zero;
+				IntPtr ptr = IL2CPP.il2cpp_runtime_invoke(global::TeldaTra.FloraRenderPipelineHighDefinition.NativeMethodInfoPtr_get_PipelineType_Public_Virtual_get_FloraRenderPipelineType_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+				global::Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(global::TeldaTra.FloraRenderPipelineType*)IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}

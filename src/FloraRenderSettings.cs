@@ -39,10 +39,10 @@ public class FloraRenderSettings : VolumeComponent
     public unsafe FloraRenderSettings()
       : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<FloraRenderSettings>.NativeClassPtr))
     {
-        nint num;
+        nint exception;
         nint* exc = null;
-        IL2CPP.il2cpp_runtime_invoke(FloraRenderSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) exc, out num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(FloraRenderSettings.NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) exc, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public FloraRenderSettings(nint pointer)
@@ -173,9 +173,9 @@ public class FloraRenderSettings : VolumeComponent
     [CallerCount(0)]
     public unsafe void Awake()
     {
-        nint num;
+        nint exception;
         nint* exc = null;
-        IL2CPP.il2cpp_runtime_invoke(FloraRenderSettings.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) exc, out num);
-        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+        IL2CPP.il2cpp_runtime_invoke(FloraRenderSettings.NativeMethodInfoPtr_Awake_Private_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppInterop.Runtime.InteropTypes.Il2CppObjectBase) this), (void**) exc, out exception);
+        Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 }

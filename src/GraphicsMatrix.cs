@@ -47,9 +47,9 @@ namespace TeldaTra
 			[CallerCount(0)]
 			get
 			{
-				IntPtr intPtr;
-				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GraphicsMatrix.NativeMethodInfoPtr_get_Identity_Public_Static_get_GraphicsMatrix_0, IntPtr.Zero, (void**)null, out intPtr);
-				Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				IntPtr exception;
+				IntPtr result = IL2CPP.il2cpp_runtime_invoke(GraphicsMatrix.NativeMethodInfoPtr_get_Identity_Public_Static_get_GraphicsMatrix_0, IntPtr.Zero, (void**)null, out exception);
+				Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(GraphicsMatrix*)IL2CPP.il2cpp_object_unbox(result);
 			}
 		}

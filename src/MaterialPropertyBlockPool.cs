@@ -27,9 +27,9 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 414291, XrefRangeEnd = 414296, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe MaterialPropertyBlock Get()
     {
-        nint intPtr;
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_MaterialPropertyBlock_0, 0, null, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint exception;
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Get_Public_Static_MaterialPropertyBlock_0, 0, null, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
         MaterialPropertyBlock result;
         if (intPtr2 != 0)
         {
@@ -46,11 +46,11 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
     [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 414296, XrefRangeEnd = 414321, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
     public static unsafe void Release(MaterialPropertyBlock mpb)
     {
-        nint intPtr;
+        nint exception;
         nint* ptr = stackalloc nint[1];
         *ptr = IL2CPP.Il2CppObjectBaseToPtr(mpb);
-        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Static_Void_MaterialPropertyBlock_0, 0, (void**)ptr, out intPtr);
-        Il2CppException.RaiseExceptionIfNecessary(intPtr);
+        nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Release_Public_Static_Void_MaterialPropertyBlock_0, 0, (void**)ptr, out exception);
+        Il2CppException.RaiseExceptionIfNecessary(exception);
     }
 
     public MaterialPropertyBlockPool(nint pointer) : base(pointer) { }
@@ -98,9 +98,9 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
         [CallerCount(0)]
         public unsafe __c() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<__c>.NativeClassPtr))
         {
-            nint intPtr;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint exception;
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
@@ -108,9 +108,9 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
         public unsafe MaterialPropertyBlock __cctor_b__4_0()
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr;
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__4_0_Internal_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint exception;
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__4_0_Internal_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             MaterialPropertyBlock result;
             if (intPtr2 != 0)
             {
@@ -128,11 +128,11 @@ public abstract class MaterialPropertyBlockPool : Il2CppSystem.Object {
         public unsafe void __cctor_b__4_1(MaterialPropertyBlock p)
         {
             IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-            nint intPtr;
+            nint exception;
             nint* ptr = stackalloc nint[1];
             *ptr = IL2CPP.Il2CppObjectBaseToPtr(p);
-            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__4_1_Internal_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            nint intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr___cctor_b__4_1_Internal_Void_MaterialPropertyBlock_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public __c(nint pointer) : base(pointer) {}

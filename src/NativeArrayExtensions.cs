@@ -40,11 +40,11 @@ public static class NativeArrayExtensions
 	[CachedScanResults(RefRangeStart = 785, RefRangeEnd = 786, XrefRangeStart = 785, XrefRangeEnd = 786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static T* GetUnsafePtrT<T>(this NativeArray<T> array) where T : new()
 	{
-		IntPtr value;
+		IntPtr exception;
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetUnsafePtrT_Public_Static_ptr_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetUnsafePtrT_Public_Static_ptr_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (T*)(void*)intPtr2;
 	}
 
@@ -52,11 +52,11 @@ public static class NativeArrayExtensions
 	[CachedScanResults(RefRangeStart = 785, RefRangeEnd = 786, XrefRangeStart = 785, XrefRangeEnd = 786, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
 	public unsafe static T* GetUnsafeReadOnlyPtrT<T>(this NativeArray<T> array) where T : new()
 	{
-		IntPtr value;
+		IntPtr exception;
 		IntPtr* intPtr = stackalloc IntPtr[1];
 		*intPtr = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(array));
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetUnsafeReadOnlyPtrT_Public_Static_ptr_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out value);
-		Il2CppException.RaiseExceptionIfNecessary(value);
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_GetUnsafeReadOnlyPtrT_Public_Static_ptr_T_NativeArray_1_T_0<T>.Pointer, IntPtr.Zero, (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (T*)(void*)intPtr2;
 	}
 

@@ -58,11 +58,11 @@ namespace TeldaTra
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 0, XrefRangeEnd = 0, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static int SafeLength(Il2CppSystem.Array values)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SafeLength_Public_Static_Int32_Array_0, (IntPtr)0, (void**)array, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_SafeLength_Public_Static_Int32_Array_0, (IntPtr)0, (void**)array, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -70,11 +70,11 @@ namespace TeldaTra
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405930, XrefRangeEnd = 405931, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static int SafeLength<T>(Il2CppSystem.Collections.Generic.List<T> values)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)values);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SafeLength_Public_Static_Int32_List_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_SafeLength_Public_Static_Int32_List_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(int*)(void*)IL2CPP.il2cpp_object_unbox(intPtr2);
         }
 
@@ -82,11 +82,11 @@ namespace TeldaTra
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405931, XrefRangeEnd = 405932, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static Il2CppArrayBase<T> ExtractArrayFromList<T>(Il2CppSystem.Collections.Generic.List<T> list)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)list);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExtractArrayFromList_Public_Static_Il2CppArrayBase_1_T_List_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ExtractArrayFromList_Public_Static_Il2CppArrayBase_1_T_List_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return Il2CppArrayBase<T>.WrapNativeGenericArrayPointer(intPtr2);
         }
 
@@ -94,11 +94,11 @@ namespace TeldaTra
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405932, XrefRangeEnd = 405935, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static Il2CppSystem.Span<T> CreateSpan<T>(Il2CppSystem.Collections.Generic.List<T> list)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)list);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateSpan_Public_Static_Span_1_T_List_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateSpan_Public_Static_Span_1_T_List_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new global::Il2CppSystem.Span<T>(intPtr2);
         }
 
@@ -106,11 +106,11 @@ namespace TeldaTra
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405935, XrefRangeEnd = 405938, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static Il2CppSystem.ReadOnlySpan<T> CreateReadOnlySpan<T>(Il2CppSystem.Collections.Generic.List<T> list)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)list);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateReadOnlySpan_Public_Static_ReadOnlySpan_1_T_List_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_CreateReadOnlySpan_Public_Static_ReadOnlySpan_1_T_List_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return new global::Il2CppSystem.ReadOnlySpan<T>(intPtr2);
         }
 
@@ -118,35 +118,35 @@ namespace TeldaTra
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405938, XrefRangeEnd = 405939, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static void ResetListContents<T>(Il2CppSystem.Collections.Generic.List<T> list, Il2CppSystem.ReadOnlySpan<T> span)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* array = stackalloc IntPtr[2];
             *array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)list);
             array[1] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull((Il2CppObjectBase)span));
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ResetListContents_Public_Static_Void_List_1_T_ReadOnlySpan_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ResetListContents_Public_Static_Void_List_1_T_ReadOnlySpan_1_T_0<T>.Pointer, (IntPtr)0, (void**)array, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 405939, XrefRangeEnd = 405940, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static void ResetListContents<T>(Il2CppSystem.Collections.Generic.List<T> list, Il2CppArrayBase<T> array)
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* array2 = stackalloc IntPtr[2];
             *array2 = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)list);
             array2[1] = IL2CPP.Il2CppObjectBaseToPtr(array);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ResetListContents_Public_Static_Void_List_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, (IntPtr)0, (void**)array2, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ResetListContents_Public_Static_Void_List_1_T_Il2CppArrayBase_1_T_0<T>.Pointer, (IntPtr)0, (void**)array2, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(473)]
         [CachedScanResults(RefRangeStart = 76551, RefRangeEnd = 77024, XrefRangeStart = 76551, XrefRangeEnd = 77024, MetadataInitTokenRva = 0, MetadataInitFlagRva = 0)]
         public static T ObjectAs<T>(Il2CppSystem.Object from) where T : class
         {
-            IntPtr intPtr;
+            IntPtr exception;
             IntPtr* array = stackalloc IntPtr[1];
             *array = IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)from);
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ObjectAs_Private_Static_T_Object_0<T>.Pointer, (IntPtr)0, (void**)array, out intPtr);
-            Il2CppException.RaiseExceptionIfNecessary(intPtr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(MethodInfoStoreGeneric_ObjectAs_Private_Static_T_Object_0<T>.Pointer, (IntPtr)0, (void**)array, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
             return IL2CPP.PointerToValueGeneric<T>(intPtr2, false, true);
         }
 
@@ -180,10 +180,10 @@ namespace TeldaTra
             [CallerCount(0)]
             public ListPrivateFieldAccess() : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<NoAllocHelpers.ListPrivateFieldAccess<T>>.NativeClassPtr))
             {
-                IntPtr intPtr;
+                IntPtr exception;
                 IntPtr* intPtr2 = null;
-                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out intPtr);
-                Il2CppException.RaiseExceptionIfNecessary(intPtr);
+                IntPtr intPtr3 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr2, out exception);
+                Il2CppException.RaiseExceptionIfNecessary(exception);
             }
 
             public Il2CppArrayBase<T> _items

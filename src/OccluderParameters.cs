@@ -49,9 +49,9 @@ public sealed class OccluderParameters : Il2CppSystem.ValueType
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 		IntPtr* intPtr = null;
-		IntPtr result;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveDepthRT_Public_RTHandle_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out result);
-		Il2CppException.RaiseExceptionIfNecessary(result);
+		IntPtr exception;
+		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetActiveDepthRT_Public_RTHandle_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return (intPtr2 == IntPtr.Zero) ? null : Il2CppObjectPool.Get<RTHandle>(intPtr2);
 	}
 

@@ -102,10 +102,10 @@ namespace TeldaTra
 			get
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr intPtr = default(System.IntPtr);
+				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* intPtr2 = null;
-				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_IsCreated_Public_get_Boolean_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(bool*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
@@ -117,10 +117,10 @@ namespace TeldaTra
 			get
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr intPtr = default(System.IntPtr);
+				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* intPtr2 = null;
-				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_Length_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
@@ -131,10 +131,10 @@ namespace TeldaTra
 			get
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr intPtr = default(System.IntPtr);
+				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* intPtr2 = null;
-				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChunkLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_ChunkLength_Public_get_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return *(int*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
 			}
 		}
@@ -144,20 +144,20 @@ namespace TeldaTra
 		public void Dispose()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
-			System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Dispose_Public_Virtual_Final_New_Void_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public Unity.Collections.NativeArray<ulong> AsArray()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
-			System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsArray_Public_NativeArray_1_UInt64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsArray_Public_NativeArray_1_UInt64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return new Unity.Collections.NativeArray<ulong>(ptr);
 		}
 
@@ -165,10 +165,10 @@ namespace TeldaTra
 		public Unity.Collections.LowLevel.Unsafe.UnsafeBitArray AsUnsafeBitArray()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
-			System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsUnsafeBitArray_Public_UnsafeBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsUnsafeBitArray_Public_UnsafeBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Unity.Collections.LowLevel.Unsafe.UnsafeBitArray*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
@@ -176,10 +176,10 @@ namespace TeldaTra
 		public Unity.Collections.LowLevel.Unsafe.UnsafeBitArray AsReadOnlyUnsafeBitArray()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
-			System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsReadOnlyUnsafeBitArray_Public_UnsafeBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_AsReadOnlyUnsafeBitArray_Public_UnsafeBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return *(Unity.Collections.LowLevel.Unsafe.UnsafeBitArray*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(ptr);
 		}
 
@@ -188,10 +188,10 @@ namespace TeldaTra
 		public long* GetUnsafeReadOnlyPtr()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
-			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafeReadOnlyPtr_Public_ptr_Int64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafeReadOnlyPtr_Public_ptr_Int64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (long*)result;
 		}
 
@@ -200,10 +200,10 @@ namespace TeldaTra
 		public long* GetUnsafePtr()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
-			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_Int64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtr_Public_ptr_Int64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (long*)result;
 		}
 
@@ -212,10 +212,10 @@ namespace TeldaTra
 		public long* GetUnsafePtrUnchecked()
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = null;
-			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtrUnchecked_Public_ptr_Int64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr result = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_GetUnsafePtrUnchecked_Public_ptr_Int64_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 			return (long*)result;
 		}
 
@@ -224,11 +224,11 @@ namespace TeldaTra
 		public void CopyFrom(ParallelBitArray other)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ParallelBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyFrom_Public_Void_ParallelBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
@@ -236,22 +236,22 @@ namespace TeldaTra
 		public void CopyTo(ParallelBitArray other)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyTo_Public_Void_ParallelBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_CopyTo_Public_Void_ParallelBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		[Il2CppInterop.Common.Attributes.CallerCount(0)]
 		public void Or(ParallelBitArray other)
 		{
 			Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-			System.IntPtr intPtr = default(System.IntPtr);
+			System.IntPtr exception = default(System.IntPtr);
 			System.IntPtr* intPtr2 = stackalloc System.IntPtr[1];
 			*intPtr2 = Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(other));
-			System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Or_Public_Void_ParallelBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+			System.IntPtr intPtr3 = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_Or_Public_Void_ParallelBitArray_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+			Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 		}
 
 		public SetBitEnumerator<int> SetBits
@@ -260,10 +260,10 @@ namespace TeldaTra
 			get
 			{
 				Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-				System.IntPtr intPtr = default(System.IntPtr);
+				System.IntPtr exception = default(System.IntPtr);
 				System.IntPtr* intPtr2 = null;
-				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SetBits_Public_get_SetBitEnumerator_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out intPtr);
-				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(intPtr);
+				System.IntPtr ptr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_SetBits_Public_get_SetBitEnumerator_1_Int32_0, Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**)intPtr2, out exception);
+				Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
 				return new SetBitEnumerator<int>(ptr);
 			}
 		}

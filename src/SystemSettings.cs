@@ -44,11 +44,11 @@ namespace TeldaTra
         [CallerCount(2)]
         public static ResolvedSystemSettings ResolveSettings(FloraRuntimeSettings runtimeSettings)
         {
-            System.IntPtr num;
+            System.IntPtr exception;
             System.IntPtr* ptr = stackalloc System.IntPtr[(int)1];
             *ptr = Il2CppInterop.Runtime.IL2CPP.Il2CppObjectBaseToPtr((Il2CppObjectBase)runtimeSettings);
-            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveSettings_Public_Static_ResolvedSystemSettings_FloraRuntimeSettings_0, (System.IntPtr)0, (void**)ptr, out num);
-            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+            System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_ResolveSettings_Public_Static_ResolvedSystemSettings_FloraRuntimeSettings_0, (System.IntPtr)0, (void**)ptr, out exception);
+            Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
             return *(ResolvedSystemSettings*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr);
         }
         
@@ -58,10 +58,10 @@ namespace TeldaTra
             [CallerCount(5)]
             get
             {
-                System.IntPtr num;
+                System.IntPtr exception;
                 System.IntPtr* ptr = null;
-                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisableInstanceRenderersInEditMode_Public_Static_get_Boolean_0, (System.IntPtr)0, (void**)ptr, out num);
-                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(num);
+                System.IntPtr intPtr = Il2CppInterop.Runtime.IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_get_DisableInstanceRenderersInEditMode_Public_Static_get_Boolean_0, (System.IntPtr)0, (void**)ptr, out exception);
+                Il2CppInterop.Runtime.Il2CppException.RaiseExceptionIfNecessary(exception);
                 return *(byte*)Il2CppInterop.Runtime.IL2CPP.il2cpp_object_unbox(intPtr) != 0;
             }
         }

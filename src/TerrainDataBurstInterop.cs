@@ -96,20 +96,20 @@ namespace TeldaTra
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 420914, XrefRangeEnd = 420921, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void _EarlyInitInterop()
         {
-            IntPtr ptr;
+            IntPtr exception;
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EarlyInitInterop_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__EarlyInitInterop_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         [CallerCount(0)]
         [CachedScanResults(RefRangeStart = 0, RefRangeEnd = 0, XrefRangeStart = 420921, XrefRangeEnd = 420952, MetadataInitTokenRva = 0L, MetadataInitFlagRva = 0L)]
         public static unsafe void _LateInitInterop()
         {
-            IntPtr ptr;
+            IntPtr exception;
             IntPtr* intPtr = (IntPtr*)(void*)null;
-            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LateInitInterop_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out ptr);
-            Il2CppException.RaiseExceptionIfNecessary(ptr);
+            IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__LateInitInterop_Private_Static_Void_0, IntPtr.Zero, (void**)intPtr, out exception);
+            Il2CppException.RaiseExceptionIfNecessary(exception);
         }
 
         public TerrainDataBurstInterop(IntPtr pointer) : base(pointer)
@@ -208,12 +208,12 @@ namespace TeldaTra
                 public unsafe void EndInvoke([System.Runtime.InteropServices.In] ref NativeArray<TreeInstance> instances, global::Il2CppSystem.IAsyncResult result)
                 {
                     IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-                    IntPtr ptr;
+                    IntPtr exception;
                     IntPtr* ptr2 = stackalloc IntPtr[2];
                     ptr2[0] = IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(instances));
                     ptr2[1] = IL2CPP.Il2CppObjectBaseToPtr(result);
-                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_NativeArray_1_TreeInstance_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out ptr);
-                    Il2CppException.RaiseExceptionIfNecessary(ptr);
+                    IntPtr intPtr = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr_EndInvoke_Public_Virtual_New_Void_byref_NativeArray_1_TreeInstance_IAsyncResult_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)ptr2, out exception);
+                    Il2CppException.RaiseExceptionIfNecessary(exception);
                 }
 
                 public _SetTreeInstances_1_Delegate(IntPtr pointer) : base(pointer)

@@ -20,9 +20,9 @@ public sealed class TerrainDetailPrototype : Il2CppSystem.ValueType
 	public unsafe bool IsValid()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero;
-		nint num = IL2CPP.il2cpp_runtime_invoke(TerrainDetailPrototype.NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint exception;
+		nint num = IL2CPP.il2cpp_runtime_invoke(TerrainDetailPrototype.NativeMethodInfoPtr_IsValid_Public_Boolean_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*) IL2CPP.il2cpp_object_unbox(num);
 	}
 
@@ -31,13 +31,13 @@ public sealed class TerrainDetailPrototype : Il2CppSystem.ValueType
 	public unsafe bool Equals(TerrainDetailPrototype other)
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero;
+		nint exception;
 		nint* objPtr = stackalloc nint[1]
 		{
 			IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(other))
 		};
-		nint num = IL2CPP.il2cpp_runtime_invoke(TerrainDetailPrototype.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_TerrainDetailPrototype_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) objPtr, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint num = IL2CPP.il2cpp_runtime_invoke(TerrainDetailPrototype.NativeMethodInfoPtr_Equals_Public_Virtual_Final_New_Boolean_TerrainDetailPrototype_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) objPtr, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(bool*) IL2CPP.il2cpp_object_unbox(num);
 	}
 
@@ -46,9 +46,9 @@ public sealed class TerrainDetailPrototype : Il2CppSystem.ValueType
 	public override unsafe int GetHashCode()
 	{
 		IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
-		nint zero;
-		nint num = IL2CPP.il2cpp_runtime_invoke(TerrainDetailPrototype.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out zero);
-		Il2CppException.RaiseExceptionIfNecessary(zero);
+		nint exception;
+		nint num = IL2CPP.il2cpp_runtime_invoke(TerrainDetailPrototype.NativeMethodInfoPtr_GetHashCode_Public_Virtual_Int32_0, IL2CPP.il2cpp_object_unbox(IL2CPP.Il2CppObjectBaseToPtrNotNull(this)), (void**) null, out exception);
+		Il2CppException.RaiseExceptionIfNecessary(exception);
 		return *(int*) IL2CPP.il2cpp_object_unbox(num);
 	}
 
