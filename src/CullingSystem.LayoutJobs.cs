@@ -112,7 +112,6 @@ namespace TeldaTra
 
             public void Execute()
             {
-                var runningOffsetDrawCommandCounts = 0;
                 var runningOffsetSharedMaterialRangeCommandCounts = 0;
                 var runningOffsetInstanceRangeCommandCounts = 0;
 
@@ -155,7 +154,6 @@ namespace TeldaTra
                     runningOffsetInstanceRangeCommandCounts                       += (drawCommandCount * drawCommandCount);
 
                     TemplateDrawCommandCounts[templateID] = drawCommandCount;
-                    runningOffsetDrawCommandCounts        += drawCommandCount;
                 }
             }
         }
