@@ -15,6 +15,9 @@ namespace TeldaTra.Tests
 
         private static IntPtr BoxInt(int value) => IL2CPP.il2cpp_value_box(Il2CppClassPointerStore<int>.NativeClassPtr, (IntPtr)(&value));
 
+        /// <summary>The method pointer of a generic method's store class, made for int.</summary>
+        private static IntPtr GenericMethodForInt(Type owner, string store) => (IntPtr)owner.GetNestedType(store + "`1", BindingFlags.NonPublic).MakeGenericType(typeof(int)).GetField("Pointer", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+
         [Fact]
         public void GraphicsBufferRefsRoundTripTheirFieldsAndTheBufferTheyHandOut()
         {
@@ -79,8 +82,7 @@ namespace TeldaTra.Tests
             Assert.Equal(IL2CPP.il2cpp_object_unbox(data.Pointer), passed);
 
             NativeList<int> list = new NativeList<int>(NewObject<NativeList<int>>());
-            Type transferStore = typeof(NativeListExtensions).GetNestedType("MethodInfoStoreGeneric_TransferOwnershipToNativeArray_Public_Static_NativeArray_1_T_byref_NativeList_1_T_0`1", BindingFlags.NonPublic).MakeGenericType(typeof(int));
-            Il2CppRuntime.SetMethodBody((IntPtr)transferStore.GetField("Pointer", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null), (obj, args) => { passed = (IntPtr)args[0]; return NewObject<NativeArray<int>>(); });
+            Il2CppRuntime.SetMethodBody(GenericMethodForInt(typeof(NativeListExtensions), "MethodInfoStoreGeneric_TransferOwnershipToNativeArray_Public_Static_NativeArray_1_T_byref_NativeList_1_T_0"), (obj, args) => { passed = (IntPtr)args[0]; return NewObject<NativeArray<int>>(); });
             list.TransferOwnershipToNativeArray();
             Assert.Equal(IL2CPP.il2cpp_object_unbox(list.Pointer), passed);
 
@@ -94,8 +96,7 @@ namespace TeldaTra.Tests
         public void NativeArrayExtensionsGetUnsafePtrReachesItsResolvedMethod()
         {
             NativeArray<int> array = new NativeArray<int>(4, Allocator.Temp);
-            Type store = typeof(NativeArrayExtensions).GetNestedType("MethodInfoStoreGeneric_GetUnsafePtrT_Public_Static_ptr_T_NativeArray_1_T_0`1", BindingFlags.NonPublic).MakeGenericType(typeof(int));
-            IntPtr method = (IntPtr)store.GetField("Pointer", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
+            IntPtr method = GenericMethodForInt(typeof(NativeArrayExtensions), "MethodInfoStoreGeneric_GetUnsafePtrT_Public_Static_ptr_T_NativeArray_1_T_0");
             IntPtr passed = IntPtr.Zero;
             Il2CppRuntime.SetMethodBody(method, (obj, args) => { passed = (IntPtr)args[0]; return array.m_Buffer; });
 
