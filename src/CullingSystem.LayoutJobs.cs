@@ -64,16 +64,16 @@ namespace TeldaTra
                         var lightmapinstanceCount = TemplateLightmapVisibleInstanceCounts[5 * t + lightmapIndex];
                         if (lightmapinstanceCount > 0)
                         {
-                            RangeCommandOffsets[5 * t + lightmapIndex] = OutputCounts[3];
+                            RangeCommandOffsets[6 * t + lightmapIndex] = OutputCounts[3];
                             OutputCounts[3] += TemplateLightmapPartitionCounts[5 * t + lightmapIndex] + lightmapIndex;
                         }
                         else
                         {
-                            RangeCommandOffsets[5 * t + lightmapIndex] = -1;
+                            RangeCommandOffsets[6 * t + lightmapIndex] = -1;
                         }
                     }
 
-                    RangeCommandOffsets[5 * t + 5] = OutputCounts[3] - TemplateDrawChunkOffsets[t];
+                    RangeCommandOffsets[6 * t + 5] = OutputCounts[3] - TemplateDrawChunkOffsets[t];
 
                     InputCounts[0] += TemplateDrawCommandCounts[t] * BinConfig.VisibilityConfigCount;
                     InputCounts[1] += TemplateVisibleChunks[t];

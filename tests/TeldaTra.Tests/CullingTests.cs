@@ -127,7 +127,7 @@ namespace TeldaTra.Tests
                 TemplateDrawBinOffsets = Array(-9, -9, -9),
                 TemplateDrawCommandOffsets = Array(-9, -9, -9),
                 TemplateVisibleInstanceOffsets = Array(-9, -9, -9),
-                RangeCommandOffsets = Zeros<int>(16),
+                RangeCommandOffsets = Zeros<int>(18),
                 OutputCounts = Zeros<int>(6),
             };
 
@@ -138,8 +138,7 @@ namespace TeldaTra.Tests
             Assert.Equal(new[] { 0, 2, -9 }, Values(job.TemplateDrawBinOffsets));
             Assert.Equal(new[] { 0, 3, -9 }, Values(job.TemplateDrawCommandOffsets));
             Assert.Equal(new[] { 0, 2, -9 }, Values(job.TemplateVisibleInstanceOffsets));
-            // Slot 5*t+5 is slot 0 of the next template: template 0 writes 1 there, template 1 overwrites it with -1.
-            Assert.Equal(new[] { 0, -1, -1, -1, -1, -1, 1, -1, -1, -1, 2, 0, 0, 0, 0, 0 }, Values(job.RangeCommandOffsets));
+            Assert.Equal(new[] { 0, -1, -1, -1, -1, 1, -1, 1, -1, -1, -1, 2, 0, 0, 0, 0, 0, 0 }, Values(job.RangeCommandOffsets));
         }
 
         [Fact]
